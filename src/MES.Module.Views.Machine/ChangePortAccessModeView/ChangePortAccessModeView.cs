@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using MES.Common;
 using MES.Common.Entities;
-using MES.Common.Util;
 using MES.Common.Exceptions;
-using MES.Common.Enum;
 using System.Reflection;
 using Infragistics.Win.UltraWinGrid;
 using MES.Module.Services;
@@ -268,7 +266,7 @@ namespace MES.Module.Views.Machine
                     }
                 }
             }
-            catch (JalbeVikMessageException mee)
+            catch (NanoTrackMessageException mee)
             {
                 UILogger.This.Trace(mee);
                 ExceptionMsgBox.This.ShowMessageBox(MessageType.ERROR, mee.MessageKey, mee.LabelKey, mee.MessageBody);
@@ -311,7 +309,7 @@ namespace MES.Module.Views.Machine
                     }
                 }
             }
-            catch (JalbeVikMessageException mee)
+            catch (NanoTrackMessageException mee)
             {
                 UILogger.This.Trace(mee);
                 ExceptionMsgBox.This.ShowMessageBox(MessageType.ERROR, mee.MessageKey, mee.LabelKey, mee.MessageBody);

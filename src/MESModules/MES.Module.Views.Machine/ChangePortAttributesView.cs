@@ -204,7 +204,7 @@ namespace MES.Module.Views.Machine
                 cmbTransferState.HiddenAllColunms();
                 cmbTransferState.ShowColumn("CONSTANTVALUE", 0, cmbTransferState.Width, true);
             }
-            catch (Common.Exceptions.JalbeVikMessageException nex)
+            catch (Common.Exceptions.NanoTrackMessageException nex)
             {
                 UILogger.This.Trace(nex);
 

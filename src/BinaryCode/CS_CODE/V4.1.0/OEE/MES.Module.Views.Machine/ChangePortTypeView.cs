@@ -241,7 +241,7 @@ namespace MES.Module.Views.Machine
                 cmbPortType.HiddenAllColunms();
                 cmbPortType.ShowColumn("ENUMVALUE", 0, cmbPortType.Width, true);
             }
-            catch (JalbeVikMessageException Ex)
+            catch (NanoTrackMessageException Ex)
             {
                 UILogger.This.Trace(Ex);
                 ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, Ex.MessageKey, Ex.LabelKey, Ex.MessageBody);
@@ -274,7 +274,7 @@ namespace MES.Module.Views.Machine
                 cmbNewPortUseType.ShowColumn("ENUMVALUE", 0, cmbNewPortUseType.Width, true);
                 cmbNewPortUseType.ShowColumn("DESCRIPTION", 1, cmbNewPortUseType.Width, false);
             }
-            catch (JalbeVikMessageException Ex)
+            catch (NanoTrackMessageException Ex)
             {
                 UILogger.This.Trace(Ex);
                 ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, Ex.MessageKey, Ex.LabelKey, Ex.MessageBody);
