@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    /// <summary>A plain text box; Appearance supplies ForeColor/BackColor (opaque colours only).</summary>
+    /// <summary>A plain text box; Appearance supplies ForeColor/BackColor.</summary>
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
         Appearance appearance;
@@ -16,9 +16,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 appearance = value;
-                if (value == null) return;
-                if (!value.ForeColor.IsEmpty) ForeColor = value.ForeColor;
-                if (!value.BackColor.IsEmpty && value.BackColor.A == 255) BackColor = value.BackColor;
+                if (value != null) value.ApplyTo(this);
             }
         }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }

@@ -14,14 +14,12 @@ namespace Infragistics.Win.Misc
             set
             {
                 appearance = value;
-                if (value == null) return;
-                if (!value.ForeColor.IsEmpty) ForeColor = value.ForeColor;
-                if (!value.BackColor.IsEmpty) BackColor = value.BackColor;
+                if (value != null) value.ApplyTo(this);
             }
         }
     }
 
-    /// <summary>A plain button (Click, DialogResult from Button); Appearance supplies ForeColor/BackColor (opaque only).</summary>
+    /// <summary>A plain button (Click, DialogResult from Button); Appearance supplies ForeColor/BackColor.</summary>
     public class UltraButton : Button
     {
         Appearance appearance;
@@ -32,9 +30,7 @@ namespace Infragistics.Win.Misc
             set
             {
                 appearance = value;
-                if (value == null) return;
-                if (!value.ForeColor.IsEmpty) ForeColor = value.ForeColor;
-                if (!value.BackColor.IsEmpty && value.BackColor.A == 255) BackColor = value.BackColor;
+                if (value != null) value.ApplyTo(this);
             }
         }
         public UIElementButtonStyle ButtonStyle { get; set; }

@@ -18,6 +18,13 @@ namespace Infragistics.Win
         public Image ImageBackground { get; set; }
         public string TextHAlignAsString { get; set; }
         public TextTrimming TextTrimming { get; set; }
+
+        /// <summary>Gives a control the fore colour and, when opaque, the back colour.</summary>
+        internal void ApplyTo(System.Windows.Forms.Control control)
+        {
+            if (!ForeColor.IsEmpty) control.ForeColor = ForeColor;
+            if (!BackColor.IsEmpty && BackColor.A == 255) control.BackColor = BackColor;
+        }
     }
 
     public enum DefaultableBoolean { False, True }

@@ -41,8 +41,7 @@ namespace MES.Common
             foreach (Control control in controls)
             {
                 bool mandatory = (control is UCombo && ((UCombo)control).IsMandatory)
-                    || (control is UTextEditor && ((UTextEditor)control).IsMandatory)
-                    || (control is UTextBox && ((UTextBox)control).IsMandatory);
+                    || (control is UTextEditor && ((UTextEditor)control).IsMandatory);
                 if (mandatory && string.IsNullOrEmpty(control.Text))
                 {
                     ExceptionMsgBox.This.ShowMessageBox(MessageType.Warning, "COMM30057", this.Text);
