@@ -1,0 +1,156 @@
+using System.Reflection;
+using System.Windows.Forms;
+using MES.Common;
+using MES.Common.Controls;
+using MES.Module.Views.Machine;
+using MES.Module.Views.UserControls;
+using Xunit;
+
+namespace MES.Tests
+{
+    public class PortStateTests : ViewTest
+    {
+        [Fact]
+        public void ChangePortStateStoresTheNewStateOfAnOffLineMachinesPortAndRefusesAnOnLineMachine()
+        {
+            Sql("INSERT INTO statemodelstate VALUES ('OtherModel', 'RUN')");
+            ChangePortStateView view = Open<ChangePortStateView>("Change Port State");
+            Choose(view, "CPI", "3CIPI01", "P01");
+            Assert.Equal("UP", Get<UTextEditor>(view, "txtPortState").Text);
+            Assert.Equal("L3CPI0001", Get<UTextEditor>(view, "txtLotID").Text);
+            Assert.Equal("CST0001", Get<UTextEditor>(view, "txtCarrierID").Text);
+            Assert.Equal("Production", Get<UTextEditor>(view, "txtLotType").Text);
+            UCombo state = Get<UCombo>(view, "cmbPortState");
+            Assert.Equal(new[] { "DOWN", "PM", "UP" }, List(state));
+            Pick(state, "DOWN");
+            Get<UserCommand>(view, "userCommand").txtComment.Text = "Nozzle clean";
+            string others = Ports(Others), row = Ports(Row, Stamped);
+
+            PressOK(view);
+
+            Assert.Equal(new[] { "confirm" }, Box.Keys);
+            Assert.Equal("DOWN", Get<UTextEditor>(view, "txtPortState").Text);
+            Assert.Equal("DOWN|ChangePortState|OPER01|Nozzle clean|t", Sql("SELECT concat_ws('|', portstatename, lasteventname, lasteventuser," +
+                " lasteventcomment, lasteventtime > now() - interval '1 minute') FROM port WHERE" + Row));
+            Assert.Equal(others, Ports(Others));
+            Assert.Equal(row, Ports(Row, Stamped));
+
+            Choose(view, "CPI", "3CIPI02", "P01");
+            Pick(state, "DOWN");
+            string all = Ports("true");
+            PressOK(view);
+            Assert.Equal(new[] { "confirm", "SPEC30296" }, Box.Keys);
+            Assert.Equal(all, Ports("true"));
+        }
+
+        [Fact]
+        public void MaintenanceChangePortStateChangesAnOnLineMachinesPortButNotToItsCurrentState()
+        {
+            MaintenanceChangePortStateView view = Open<MaintenanceChangePortStateView>("Maintenance Change Port State");
+            Choose(view, "CPI", "3CIPI02", "P01");
+            UCombo state = Get<UCombo>(view, "cmbPortState");
+            Pick(state, "PM");
+            Get<UserCommand>(view, "userCommand").txtComment.Text = "Roller exchange";
+            string row = " machinename = '3CIPI02' AND portname = 'P01'";
+            string others = Ports("NOT (" + row + ")"), before = Ports(row, Stamped);
+
+            PressOK(view);
+
+            Assert.Equal(new[] { "confirm" }, Box.Keys);
+            Assert.Equal("PM", Get<UTextEditor>(view, "txtPortState").Text);
+            Assert.Equal("PM|ChangePortState|OPER01|Roller exchange", Sql("SELECT concat_ws('|', portstatename, lasteventname, lasteventuser," +
+                " lasteventcomment) FROM port WHERE" + row));
+            Assert.Equal(others, Ports("NOT (" + row + ")"));
+            Assert.Equal(before, Ports(row, Stamped));
+
+            Pick(state, "PM");
+            string all = Ports("true");
+            PressOK(view);
+            Assert.Equal(new[] { "confirm", "COMM30088" }, Box.Keys);
+            Assert.Equal(all, Ports("true"));
+        }
+
+        [Fact]
+        public void OKWithoutAPortShowsCOMM30057AndChangesNothing()
+        {
+            ChangePortStateView view = Open<ChangePortStateView>("Change Port State");
+            Choose(view, "CPI", "3CIPI01", null);
+            string all = Ports("true");
+
+            PressOK(view);
+
+            Assert.Equal(new[] { "COMM30057" }, Box.Keys);
+            Assert.Equal(all, Ports("true"));
+        }
+
+        [Fact]
+        public void AnEventOnAPortThatNoLongerExistsShowsNoRowMatchedAndTheViewKeepsGoing()
+        {
+            ChangePortStateView view = Open<ChangePortStateView>("Change Port State");
+            Choose(view, "CPI", "3CIPI01", "P02");
+            Pick(Get<UCombo>(view, "cmbPortState"), "UP");
+            Sql("DELETE FROM port WHERE machinename = '3CIPI01' AND portname = 'P02'");
+
+            PressOK(view);
+
+            Assert.Equal(new[] { "confirm", ExceptionMsgBox.NoRowMatched }, Box.Keys);
+            Assert.True(view.Visible);
+            Assert.Equal(new[] { "P01" }, List(Get<UCombo>(view, "cmbPortID")));
+        }
+
+        [Fact]
+        public void F9AsksToConfirmAndNoChangesNothingThenF12ClosesTheView()
+        {
+            ChangePortStateView view = Open<ChangePortStateView>("Change Port State");
+            Choose(view, "CPI", "3CIPI01", "P01");
+            Pick(Get<UCombo>(view, "cmbPortState"), "PM");
+            string all = Ports("true");
+            Box.Answer = false;
+
+            Press(view, Keys.F9);
+
+            Assert.Equal(new[] { "confirm" }, Box.Keys);
+            Assert.Equal(all, Ports("true"));
+            Assert.Equal("UP", Get<UTextEditor>(view, "txtPortState").Text);
+
+            Press(view, Keys.F12);
+
+            Assert.True(view.IsDisposed);
+            Assert.Empty(Main.MdiChildren);
+        }
+
+        const string Row = " machinename = '3CIPI01' AND portname = 'P01'";
+        const string Others = " NOT (" + Row + ")";
+        const string Stamped = " - 'portstatename' - 'lasteventname' - 'lasteventuser' - 'lasteventtime' - 'lasteventcomment'";
+
+        /// <summary>
+        /// Picks bay, machine and (unless null) port through their drop-downs.
+        /// </summary>
+        static void Choose(ChildForm view, string bay, string machine, string port)
+        {
+            MachineInfoView3 info = Get<MachineInfoView3>(view, "machineStateInfoView1");
+            Pick(info.cmbBayID, bay);
+            Pick(info.cmbMachineID, machine);
+            if (port != null) Pick(Get<UCombo>(view, "cmbPortID"), port);
+        }
+
+        /// <summary>
+        /// The port rows that match the condition, each without the columns the JSON operators remove.
+        /// </summary>
+        static string Ports(string where, string minus = "")
+        {
+            return Sql("SELECT string_agg((to_jsonb(p)" + minus + ")::text, ';' ORDER BY machinename, portname) FROM port p WHERE " + where);
+        }
+
+        /// <summary>
+        /// A key press as WinForms delivers it: the focused control's key message, previewed by the view (KeyPreview).
+        /// </summary>
+        static void Press(Form view, Keys key)
+        {
+            Control focused = Get<UserCommand>(view, "userCommand").txtComment;
+            Message message = Message.Create(focused.Handle, 0x100 /* WM_KEYDOWN */, (System.IntPtr)key, System.IntPtr.Zero);
+            typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(focused, new object[] { message });
+            Application.DoEvents();
+        }
+    }
+}
