@@ -1,6 +1,8 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using MES.Common;
+using MES.Common.Exceptions;
 using MES.Module.Views.Machine;
 
 namespace MES
@@ -29,6 +31,19 @@ namespace MES
             this.IsMdiContainer = true;
             this.ClientSize = new System.Drawing.Size(1024, 768);
             this.Text = string.Format("MES - {0} / {1} / {2}", ConnectionInfo.FactoryName, ConnectionInfo.AreaName, ConnectionInfo.UserID);
+            Application.ThreadException += ShowError;
+            this.Disposed += delegate { Application.ThreadException -= ShowError; };
+        }
+
+        /// <summary>
+        /// Shows what a view's handler let through (e.g. a list the database refused) instead of ending the program.
+        /// </summary>
+        private static void ShowError(object sender, ThreadExceptionEventArgs e)
+        {
+            UILogger.This.Trace(e.Exception);
+            NanoTrackMessageException ex = e.Exception as NanoTrackMessageException;
+            if (ex != null) ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, ex.MessageKey, ex.LabelKey, ex.MessageBody);
+            else ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", "MES", e.Exception);
         }
 
         /// <summary>

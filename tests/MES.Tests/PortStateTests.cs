@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using MES.Common;
 using MES.Common.Controls;
@@ -107,13 +106,13 @@ namespace MES.Tests
             string all = Ports("true");
             Box.Answer = false;
 
-            Press(view, Keys.F9);
+            Send(Get<UserCommand>(view, "userCommand").txtComment, 0x100 /* WM_KEYDOWN */, (int)Keys.F9);
 
             Assert.Equal(new[] { "confirm" }, Box.Keys);
             Assert.Equal(all, Ports("true"));
             Assert.Equal("UP", Get<UTextEditor>(view, "txtPortState").Text);
 
-            Press(view, Keys.F12);
+            Send(Get<UserCommand>(view, "userCommand").txtComment, 0x100 /* WM_KEYDOWN */, (int)Keys.F12);
 
             Assert.True(view.IsDisposed);
             Assert.Empty(Main.MdiChildren);
@@ -140,17 +139,6 @@ namespace MES.Tests
         static string Ports(string where, string minus = "")
         {
             return Sql("SELECT string_agg((to_jsonb(p)" + minus + ")::text, ';' ORDER BY machinename, portname) FROM port p WHERE " + where);
-        }
-
-        /// <summary>
-        /// A key press as WinForms delivers it: the focused control's key message, previewed by the view (KeyPreview).
-        /// </summary>
-        static void Press(Form view, Keys key)
-        {
-            Control focused = Get<UserCommand>(view, "userCommand").txtComment;
-            Message message = Message.Create(focused.Handle, 0x100 /* WM_KEYDOWN */, (System.IntPtr)key, System.IntPtr.Zero);
-            typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(focused, new object[] { message });
-            Application.DoEvents();
         }
     }
 }

@@ -44,7 +44,7 @@ namespace MES.Tests
         {
             string db = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(db, "db", "schema.sql"))) db = Path.GetDirectoryName(db);
-            Execute(File.ReadAllText(Path.Combine(db, "db", "schema.sql")) + File.ReadAllText(Path.Combine(db, "db", "sample-data.sql")));
+            Sql(File.ReadAllText(Path.Combine(db, "db", "schema.sql")) + File.ReadAllText(Path.Combine(db, "db", "sample-data.sql")));
             ExceptionMsgBox.This = Box;
             Main.Show();
         }
@@ -101,6 +101,21 @@ namespace MES.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Delivers a window message (a typed character, a click) to the control as the message loop delivers the
+        /// user's (Mono's XplatUI.SendMessage): its handlers run, and what they throw goes to Application.ThreadException.
+        /// </summary>
+        protected static void Send(Control control, int message, int wParam)
+        {
+            Assembly forms = typeof(Control).Assembly;
+            Type msg = forms.GetType("System.Windows.Forms.Msg");
+            forms.GetType("System.Windows.Forms.XplatUI")
+                .GetMethod("SendMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
+                    new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, message), (IntPtr)wParam, IntPtr.Zero });
+            Application.DoEvents();
+        }
+
         protected static string Sql(string query)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(ConnectionInfo.ConnectionString))
@@ -109,11 +124,6 @@ namespace MES.Tests
                 connection.Open();
                 return Convert.ToString(command.ExecuteScalar());
             }
-        }
-
-        private static void Execute(string sql)
-        {
-            Sql(sql);
         }
     }
 }
