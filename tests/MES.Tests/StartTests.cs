@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using MES.Common;
 using MES.Common.Controls;
 using MES.Module.Views.UserControls;
@@ -17,11 +18,10 @@ namespace MES.Tests
             {
                 ChildForm view = Open<ChildForm>(item);
                 Assert.True(view.Visible);
-                object info = view.GetType().GetField("machineStateInfoView1", Flags) ?.GetValue(view)
-                    ?? view.GetType().GetField("machineInfoView61", Flags) ?.GetValue(view);
+                FieldInfo info = view.GetType().GetField("machineStateInfoView1", Flags) ?? view.GetType().GetField("machineInfoView61", Flags);
                 if (info != null)
                 {
-                    UCombo bay = ((MachineInfoView3)info).cmbBayID;
+                    UCombo bay = ((MachineInfoView3)info.GetValue(view)).cmbBayID;
                     Assert.Equal("CPI", bay.Text);
                     Assert.Equal(new[] { "CAS", "CPI" }, List(bay).OrderBy(b => b));
                 }
@@ -30,6 +30,6 @@ namespace MES.Tests
             Assert.Empty(Box.Keys);
         }
 
-        const System.Reflection.BindingFlags Flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+        const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic;
     }
 }
