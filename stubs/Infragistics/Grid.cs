@@ -1,7 +1,7 @@
 // Stand-in for the Infragistics controls (Infragistics.Win.UltraWinGrid layout, band, column and row types): only what the MES views use; not the real library.
 using System;
-using System.Collections;
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -81,46 +81,30 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>Bands laid out in the designer: stored only (the DataSource's columns are what shows).</summary>
-    public class BandsSerializer : IEnumerable<UltraGridBand>
+    public class BandsSerializer : Collection<UltraGridBand>
     {
-        readonly List<UltraGridBand> bands = new List<UltraGridBand>();
-        public void Add(UltraGridBand band) { bands.Add(band); }
-        public int Count => bands.Count;
-        public IEnumerator<UltraGridBand> GetEnumerator() => bands.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class BandsCollection : IEnumerable<UltraGridBand>
+    /// <summary>Bands[0] is the band built from the DataSource.</summary>
+    public class BandsCollection : Collection<UltraGridBand>
     {
-        readonly List<UltraGridBand> bands = new List<UltraGridBand> { new UltraGridBand("", -1) };
-        public int Count => bands.Count;
-        public UltraGridBand this[int index] => bands[index];
-        internal void Reset(UltraGridBand band) { bands.Clear(); bands.Add(band); }
-        public IEnumerator<UltraGridBand> GetEnumerator() => bands.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public BandsCollection() { Add(new UltraGridBand("", -1)); }
     }
 
     public class UltraGridBand
     {
-        public UltraGridBand(string key, int parentIndex) { Key = key; ParentIndex = parentIndex; }
+        public UltraGridBand(string key, int parentIndex) { Key = key; }
         public string Key { get; }
-        public int ParentIndex { get; }
         public bool ColHeadersVisible { get; set; } = true;
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
     }
 
-    public class ColumnsCollection : IEnumerable<UltraGridColumn>
+    public class ColumnsCollection : Collection<UltraGridColumn>
     {
-        readonly List<UltraGridColumn> columns = new List<UltraGridColumn>();
-        public int Count => columns.Count;
-        public UltraGridColumn this[int index] => columns[index];
         public UltraGridColumn this[string key] =>
-            columns.Find(c => c.Key == key) ?? throw new ArgumentException("No column with key '" + key + "'.", nameof(key));
-        public bool Exists(string key) => columns.Exists(c => c.Key == key);
-        public void Add(UltraGridColumn column) { columns.Add(column); }
+            this.FirstOrDefault(c => c.Key == key) ?? throw new ArgumentException("No column with key '" + key + "'.", nameof(key));
+        public bool Exists(string key) => this.Any(c => c.Key == key);
         public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) Add(c); }
-        public IEnumerator<UltraGridColumn> GetEnumerator() => columns.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class UltraGridColumn
@@ -139,14 +123,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int VisiblePosition { get; set; }
     }
 
-    public class RowsCollection : IEnumerable<UltraGridRow>
+    public class RowsCollection : Collection<UltraGridRow>
     {
-        readonly List<UltraGridRow> rows = new List<UltraGridRow>();
-        public int Count => rows.Count;
-        public UltraGridRow this[int index] => rows[index];
-        internal void Reset(IEnumerable<UltraGridRow> newRows) { rows.Clear(); rows.AddRange(newRows); }
-        public IEnumerator<UltraGridRow> GetEnumerator() => rows.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class UltraGridRow
@@ -155,30 +133,20 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Index = index;
             ListObject = listObject;
-            Band = band;
-            Cells = new CellsCollection(band, values);
+            Cells = new CellsCollection();
+            for (int i = 0; i < values.Length; i++) Cells.Add(new UltraGridCell(band.Columns[i], values[i]));
         }
         public int Index { get; }
         /// <summary>The entity, or the DataRowView for a DataTable source.</summary>
         public object ListObject { get; }
-        public UltraGridBand Band { get; }
         public CellsCollection Cells { get; }
         public Activation Activation { get; set; }
     }
 
-    public class CellsCollection : IEnumerable<UltraGridCell>
+    public class CellsCollection : Collection<UltraGridCell>
     {
-        readonly List<UltraGridCell> cells = new List<UltraGridCell>();
-        internal CellsCollection(UltraGridBand band, object[] values)
-        {
-            for (int i = 0; i < values.Length; i++) cells.Add(new UltraGridCell(band.Columns[i], values[i]));
-        }
-        public int Count => cells.Count;
-        public UltraGridCell this[int index] => cells[index];
         public UltraGridCell this[string key] =>
-            cells.Find(c => c.Column.Key == key) ?? throw new ArgumentException("No column with key '" + key + "'.", nameof(key));
-        public IEnumerator<UltraGridCell> GetEnumerator() => cells.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+            this.FirstOrDefault(c => c.Column.Key == key) ?? throw new ArgumentException("No column with key '" + key + "'.", nameof(key));
     }
 
     public class UltraGridCell

@@ -236,8 +236,10 @@ namespace Infragistics.Win.UltraWinGrid
             for (int i = 0; i < band.Columns.Count; i++) band.Columns[i].Header.VisiblePosition = i;
             var designed = DisplayLayout.BandsSerializer.FirstOrDefault();
             if (designed != null) band.ColHeadersVisible = designed.ColHeadersVisible;
-            DisplayLayout.Bands.Reset(band);
-            Rows.Reset(rows);
+            DisplayLayout.Bands.Clear();
+            DisplayLayout.Bands.Add(band);
+            Rows.Clear();
+            rows.ForEach(Rows.Add);
         }
 
         /// <summary>The drop-down list; Enter, Escape, F4 and Alt+Up go to the combo before the form sees them.</summary>
