@@ -131,13 +131,5 @@ namespace MES.Tests
             return Sql("SELECT concat_ws('|', " + string.Join(", ", columns) + ", lasteventname, lasteventuser, lasteventcomment,"
                 + " CASE WHEN lasteventtime > now() - interval '1 hour' THEN 'now' END) FROM port WHERE machinename = '" + machine + "' AND portname = '" + port + "'");
         }
-
-        /// <summary>Every port row, without the given columns and the event stamp of the one port.</summary>
-        static string Ports(string machine, string port, params string[] columns)
-        {
-            string left = string.Join(", ", columns.Concat(new[] { "lasteventname", "lasteventuser", "lasteventtime", "lasteventcomment" }).Select(c => "'" + c + "'"));
-            return Sql("SELECT string_agg((to_jsonb(p) - CASE WHEN machinename = '" + machine + "' AND portname = '" + port + "'"
-                + " THEN ARRAY[" + left + "] ELSE ARRAY[]::text[] END)::text, ';' ORDER BY machinename, portname) FROM port p");
-        }
     }
 }

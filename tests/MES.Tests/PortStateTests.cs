@@ -23,7 +23,7 @@ namespace MES.Tests
             Assert.Equal(new[] { "DOWN", "PM", "UP" }, List(state));
             Pick(state, "DOWN");
             Get<UserCommand>(view, "userCommand").txtComment.Text = "Nozzle clean";
-            string others = Ports(Others), row = Ports(Row, Stamped);
+            string before = Ports("3CIPI01", "P01", "portstatename");
 
             PressOK(view);
 
@@ -31,15 +31,14 @@ namespace MES.Tests
             Assert.Equal("DOWN", Get<UTextEditor>(view, "txtPortState").Text);
             Assert.Equal("DOWN|ChangePortState|OPER01|Nozzle clean|t", Sql("SELECT concat_ws('|', portstatename, lasteventname, lasteventuser," +
                 " lasteventcomment, lasteventtime > now() - interval '1 minute') FROM port WHERE" + Row));
-            Assert.Equal(others, Ports(Others));
-            Assert.Equal(row, Ports(Row, Stamped));
+            Assert.Equal(before, Ports("3CIPI01", "P01", "portstatename"));
 
             Choose(view, "CPI", "3CIPI02", "P01");
             Pick(state, "DOWN");
-            string all = Ports("true");
+            string all = Ports("", "");
             PressOK(view);
             Assert.Equal(new[] { "confirm", "SPEC30296" }, Box.Keys);
-            Assert.Equal(all, Ports("true"));
+            Assert.Equal(all, Ports("", ""));
         }
 
         [Fact]
@@ -51,7 +50,7 @@ namespace MES.Tests
             Pick(state, "PM");
             Get<UserCommand>(view, "userCommand").txtComment.Text = "Roller exchange";
             string row = " machinename = '3CIPI02' AND portname = 'P01'";
-            string others = Ports("NOT (" + row + ")"), before = Ports(row, Stamped);
+            string before = Ports("3CIPI02", "P01", "portstatename");
 
             PressOK(view);
 
@@ -59,14 +58,13 @@ namespace MES.Tests
             Assert.Equal("PM", Get<UTextEditor>(view, "txtPortState").Text);
             Assert.Equal("PM|ChangePortState|OPER01|Roller exchange", Sql("SELECT concat_ws('|', portstatename, lasteventname, lasteventuser," +
                 " lasteventcomment) FROM port WHERE" + row));
-            Assert.Equal(others, Ports("NOT (" + row + ")"));
-            Assert.Equal(before, Ports(row, Stamped));
+            Assert.Equal(before, Ports("3CIPI02", "P01", "portstatename"));
 
             Pick(state, "PM");
-            string all = Ports("true");
+            string all = Ports("", "");
             PressOK(view);
             Assert.Equal(new[] { "confirm", "COMM30088" }, Box.Keys);
-            Assert.Equal(all, Ports("true"));
+            Assert.Equal(all, Ports("", ""));
         }
 
         [Fact]
@@ -74,12 +72,12 @@ namespace MES.Tests
         {
             ChangePortStateView view = Open<ChangePortStateView>("Change Port State");
             Choose(view, "CPI", "3CIPI01", null);
-            string all = Ports("true");
+            string all = Ports("", "");
 
             PressOK(view);
 
             Assert.Equal(new[] { "COMM30057" }, Box.Keys);
-            Assert.Equal(all, Ports("true"));
+            Assert.Equal(all, Ports("", ""));
         }
 
         [Fact]
@@ -103,13 +101,13 @@ namespace MES.Tests
             ChangePortStateView view = Open<ChangePortStateView>("Change Port State");
             Choose(view, "CPI", "3CIPI01", "P01");
             Pick(Get<UCombo>(view, "cmbPortState"), "PM");
-            string all = Ports("true");
+            string all = Ports("", "");
             Box.Answer = false;
 
             Send(Get<UserCommand>(view, "userCommand").txtComment, 0x100 /* WM_KEYDOWN */, (int)Keys.F9);
 
             Assert.Equal(new[] { "confirm" }, Box.Keys);
-            Assert.Equal(all, Ports("true"));
+            Assert.Equal(all, Ports("", ""));
             Assert.Equal("UP", Get<UTextEditor>(view, "txtPortState").Text);
 
             Send(Get<UserCommand>(view, "userCommand").txtComment, 0x100 /* WM_KEYDOWN */, (int)Keys.F12);
@@ -119,8 +117,6 @@ namespace MES.Tests
         }
 
         const string Row = " machinename = '3CIPI01' AND portname = 'P01'";
-        const string Others = " NOT (" + Row + ")";
-        const string Stamped = " - 'portstatename' - 'lasteventname' - 'lasteventuser' - 'lasteventtime' - 'lasteventcomment'";
 
         /// <summary>
         /// Picks bay, machine and (unless null) port through their drop-downs.
@@ -131,14 +127,6 @@ namespace MES.Tests
             Pick(info.cmbBayID, bay);
             Pick(info.cmbMachineID, machine);
             if (port != null) Pick(Get<UCombo>(view, "cmbPortID"), port);
-        }
-
-        /// <summary>
-        /// The port rows that match the condition, each without the columns the JSON operators remove.
-        /// </summary>
-        static string Ports(string where, string minus = "")
-        {
-            return Sql("SELECT string_agg((to_jsonb(p)" + minus + ")::text, ';' ORDER BY machinename, portname) FROM port p WHERE " + where);
         }
     }
 }

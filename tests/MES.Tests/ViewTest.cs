@@ -116,6 +116,14 @@ namespace MES.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Every port row, without the given columns and the event stamp of the one port.</summary>
+        protected static string Ports(string machine, string port, params string[] columns)
+        {
+            string left = string.Join(", ", columns.Concat(new[] { "lasteventname", "lasteventuser", "lasteventtime", "lasteventcomment" }).Select(c => "'" + c + "'"));
+            return Sql("SELECT string_agg((to_jsonb(p) - CASE WHEN machinename = '" + machine + "' AND portname = '" + port + "'"
+                + " THEN ARRAY[" + left + "] ELSE ARRAY[]::text[] END)::text, ';' ORDER BY machinename, portname) FROM port p");
+        }
+
         protected static string Sql(string query)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(ConnectionInfo.ConnectionString))
