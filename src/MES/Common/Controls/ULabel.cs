@@ -8,8 +8,6 @@ namespace MES.Common.Controls
     {
         public enum ImageType { basic, C, F, J, Mandatory, Memo, NECESSARY, NewLogo2, Normal, status_fix, status_required, TEXT, TITLE, Title }
 
-        Size padding;
-
         public ImageType CustomImage { get; set; }
         public Image BulletImage { get; set; }
         public Size ImageSize { get; set; }
@@ -23,8 +21,8 @@ namespace MES.Common.Controls
         /// <summary>Horizontal and vertical padding (hides Control.Padding).</summary>
         public new Size Padding
         {
-            get { return padding; }
-            set { padding = value; base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); }
+            get { return new Size(base.Padding.Left, base.Padding.Top); }
+            set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); }
         }
     }
 }
