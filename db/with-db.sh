@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Usage: bash db/with-db.sh COMMAND ARGS...
-# Starts a throwaway PostgreSQL 15 cluster under .db/ (127.0.0.1 only, a free port, trust auth, run as the
-# postgres user when we are root), creates database mes from db/schema.sql and db/sample-data.sql, exports
+# Starts a throwaway PostgreSQL 15 cluster in a new folder under /tmp (127.0.0.1 only, a free port, trust auth,
+# run as the postgres user when we are root), creates database mes from db/schema.sql and db/sample-data.sql, exports
 # MES_DB_PORT (and PGHOST/PGPORT/PGUSER/PGDATABASE), runs COMMAND, then stops the cluster and removes it.
 # Exits with COMMAND's status.
 set -euo pipefail
@@ -11,9 +11,7 @@ pgbin=/usr/lib/postgresql/15/bin
 [ $# -gt 0 ] || { echo "usage: bash db/with-db.sh COMMAND ARGS..." >&2; exit 2; }
 [ -x "$pgbin/initdb" ] || { echo "PostgreSQL 15 is not installed ($pgbin); apt-get install -y postgresql-15" >&2; exit 2; }
 
-mkdir -p "$root/.db"
-chmod 755 "$root/.db"
-dir="$(mktemp -d "$root/.db/pg.XXXXXX")"
+dir="$(mktemp -d /tmp/mes-db.XXXXXX)"
 
 as_pg() {
     if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi
