@@ -32,6 +32,7 @@ namespace MES.Tests
 
             Assert.Equal(new[] { "confirm" }, Box.Keys);
             Assert.Equal("SAMPLING|12|AUTO|PI_65_STD|65", Shown(info));
+            Assert.Equal("", Get<UCombo>(view, "cmbPitch").Text);
             Assert.Equal("SAMPLING|12|AUTO|CST|SAME|PI_65_STD|65|ChangeMachineAttributes|OPER01|sampling trial", Sql(
                 "SELECT concat_ws('|', operationmode, samplecount, dispatchingmode, productinputmode, unloadcstmode, machinerecipename," +
                 " pitch, lasteventname, lasteventuser, lasteventcomment) FROM machine WHERE machinename = '3CIPI01'"));

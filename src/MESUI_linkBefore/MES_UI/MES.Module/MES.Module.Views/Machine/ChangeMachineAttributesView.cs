@@ -101,6 +101,7 @@ namespace MES.Module.Views.Machine
                 this.cmbProductInputMode.Text = string.Empty;
                 this.cmbUnloadCarrierMode.Text = string.Empty;
                 this.cmbMachineRecipeName.Text = string.Empty;
+                this.cmbPitch.Text = string.Empty;
             }
             catch (Exception ex)
             {
