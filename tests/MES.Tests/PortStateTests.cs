@@ -39,6 +39,12 @@ namespace MES.Tests
             PressOK(view);
             Assert.Equal(new[] { "confirm", "SPEC30296" }, Box.Keys);
             Assert.Equal(all, Ports("", ""));
+
+            // the OffLine value the database refuses: the user is told
+            Sql("DROP TABLE constantdef");
+            PressOK(view);
+            Assert.Equal(new[] { "confirm", "SPEC30296", "COMM10011" }, Box.Keys);
+            Assert.Equal(all, Ports("", ""));
         }
 
         [Fact]
@@ -114,6 +120,29 @@ namespace MES.Tests
 
             Assert.True(view.IsDisposed);
             Assert.Empty(Main.MdiChildren);
+        }
+
+        [Fact]
+        public void APortTheDatabaseRefusesShowsItsMessageAndClearsTheOldPortInEveryPortView()
+        {
+            foreach (string item in new[] { "Change Port State", "Maintenance Change Port State", "Change Port Type", "Change Port Access Mode", "Change Port Attributes" })
+            {
+                ChildForm view = Open<ChildForm>(item);
+                Choose(view, "CPI", "3CIPI01", "P01");
+                Assert.Equal("UP", Get<Control>(view, "txtPortState").Text);
+                Sql("ALTER TABLE port RENAME TO port_gone");
+
+                Pick(Get<UCombo>(view, "cmbPortID"), "P02");
+                Assert.Equal(new[] { "COMM10011", "COMM10011" }, Box.Keys);
+                Assert.Equal("", Get<Control>(view, "txtPortState").Text);
+                if (item.EndsWith("Port State"))
+                {
+                    List(Get<UCombo>(view, "cmbPortState"));
+                    Assert.Equal(3, Box.Keys.Count);
+                }
+                Sql("ALTER TABLE port_gone RENAME TO port");
+                Box.Keys.Clear();
+            }
         }
 
         const string Row = " machinename = '3CIPI01' AND portname = 'P01'";

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using MES.Common;
 using MES.Common.Controls;
 using MES.Module.Views.UserControls;
@@ -14,6 +16,7 @@ namespace MES.Tests
         {
             string[] items = { "Change Port State", "Maintenance Change Port State", "Change Port Type", "Change Port Access Mode",
                 "Change Port Attributes", "Change Machine Attributes", "Change Dynamic Glass Judge", "Material Name Management" };
+            List<UCombo> bays = new List<UCombo>();
             foreach (string item in items)
             {
                 ChildForm view = Open<ChildForm>(item);
@@ -24,10 +27,20 @@ namespace MES.Tests
                     UCombo bay = ((MachineInfoView3)info.GetValue(view)).cmbBayID;
                     Assert.Equal("CPI", bay.Text);
                     Assert.Equal(new[] { "CAS", "CPI" }, List(bay).OrderBy(b => b));
+                    Pick(bay, "CAS");
+                    bays.Add(bay);
                 }
             }
             Assert.Equal(8, Main.MdiChildren.Length);
             Assert.Empty(Box.Keys);
+
+            // activated again, a view keeps the bay the user picked
+            foreach (Form view in Main.MdiChildren)
+            {
+                view.Activate();
+                Application.DoEvents();
+            }
+            Assert.All(bays, bay => Assert.Equal("CAS", bay.Text));
         }
 
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic;

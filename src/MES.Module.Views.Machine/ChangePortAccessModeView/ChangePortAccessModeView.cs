@@ -103,6 +103,8 @@ namespace MES.Module.Views.Machine
             }
             catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.ERROR, "COMM10011", this.Text, ex);
             }
             finally
             {
@@ -174,6 +176,9 @@ namespace MES.Module.Views.Machine
             }
             catch (Exception ex)
             {
+                refreshClear();
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.ERROR, "COMM10011", this.Text, ex);
             }
         }
 
@@ -186,6 +191,8 @@ namespace MES.Module.Views.Machine
         {
             try
             {
+                machineStateInfoView1.cmbMachineID.BeforeDropDown -= new System.ComponentModel.CancelEventHandler(this.portRefresh);
+                machineStateInfoView1.cmbBayID.BeforeDropDown -= new System.ComponentModel.CancelEventHandler(this.portRefresh);
                 machineStateInfoView1.cmbMachineID.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.portRefresh);
                 machineStateInfoView1.cmbBayID.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.portRefresh);
 
@@ -202,6 +209,8 @@ namespace MES.Module.Views.Machine
             }
             catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.ERROR, "COMM10011", this.Text, ex);
             }
         }
 
@@ -345,7 +354,8 @@ namespace MES.Module.Views.Machine
                 this.machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, this.machineStateInfoView1.cmbBayID.Width, true);
                 this.machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, this.machineStateInfoView1.cmbBayID.Width, false);
 
-                this.machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
+                if (string.IsNullOrEmpty(this.machineStateInfoView1.cmbBayID.Text))
+                    this.machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
             }
             catch (Exception ex)
             {

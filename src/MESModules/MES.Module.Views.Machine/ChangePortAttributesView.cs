@@ -63,8 +63,10 @@ namespace MES.Module.Views.Machine
                     userCommand.txtComment.Text = string.Empty;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Fatal, "COMM10011", this.Text, ex);
             }
             finally
             {
@@ -144,8 +146,11 @@ namespace MES.Module.Views.Machine
                     txtLotType.Text = string.Empty;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                refreshClear();
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Fatal, "COMM10011", this.Text, ex);
             }
         }
 
@@ -153,6 +158,8 @@ namespace MES.Module.Views.Machine
         {
             try
             {
+                machineStateInfoView1.cmbMachineID.BeforeDropDown -= this.portRefresh;
+                machineStateInfoView1.cmbBayID.BeforeDropDown -= this.portRefresh;
                 machineStateInfoView1.cmbMachineID.BeforeDropDown += this.portRefresh;
                 machineStateInfoView1.cmbBayID.BeforeDropDown += this.portRefresh;
 
@@ -168,8 +175,10 @@ namespace MES.Module.Views.Machine
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Fatal, "COMM10011", this.Text, ex);
             }
         }
 
@@ -232,7 +241,8 @@ namespace MES.Module.Views.Machine
                 this.machineStateInfoView1.cmbBayID.HiddenAllColunms();
                 this.machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, this.machineStateInfoView1.cmbBayID.Width, true);
                 this.machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, this.machineStateInfoView1.cmbBayID.Width, false);
-                this.machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
+                if (string.IsNullOrEmpty(this.machineStateInfoView1.cmbBayID.Text))
+                    this.machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
             }
             catch (Exception ex)
             {

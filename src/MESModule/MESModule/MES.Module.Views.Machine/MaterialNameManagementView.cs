@@ -1485,6 +1485,8 @@ namespace MES.Module.Views.Machine
 					ClearMachineState();
 				}
 			} catch (Exception ex) {
+				ClearMachineState();
+				ExceptionMsgBox exmsg = new ExceptionMsgBox("MachineInfo", ex.Message, "");
 			}
 		}
 

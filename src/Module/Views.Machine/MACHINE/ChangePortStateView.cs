@@ -83,8 +83,10 @@ namespace MES.Module.Views.Machine
                     userCommand.txtComment.Text = string.Empty;
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", Text, ex);
             }
             finally
             {
@@ -169,8 +171,11 @@ namespace MES.Module.Views.Machine
                     refreshClear();
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                refreshClear();
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", Text, ex);
             }
             finally
             {
@@ -185,6 +190,8 @@ namespace MES.Module.Views.Machine
             try
             {
                 //Eventhandler
+                machineStateInfoView1.cmbMachineID.BeforeDropDown -= new System.ComponentModel.CancelEventHandler(this.portRefresh);
+                machineStateInfoView1.cmbBayID.BeforeDropDown -= new System.ComponentModel.CancelEventHandler(this.portRefresh);
                 machineStateInfoView1.cmbMachineID.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.portRefresh);
                 machineStateInfoView1.cmbBayID.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.portRefresh);
 
@@ -201,8 +208,10 @@ namespace MES.Module.Views.Machine
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", Text, ex);
             }
         }
 
@@ -243,8 +252,10 @@ namespace MES.Module.Views.Machine
 
                 cmbPortState.ShowColumn("STATENAME", 0, cmbPortState.Width, true);
             }
-            catch
+            catch (System.Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", Text, ex);
             }
         }
         #endregion
@@ -264,7 +275,8 @@ namespace MES.Module.Views.Machine
                 machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, machineStateInfoView1.cmbBayID.Width, true);
                 machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, machineStateInfoView1.cmbBayID.Width, false);
 
-                machineStateInfoView1.cmbBayID.Text = MES.Common.ConnectionInfo.AreaName;
+                if (string.IsNullOrEmpty(machineStateInfoView1.cmbBayID.Text))
+                    machineStateInfoView1.cmbBayID.Text = MES.Common.ConnectionInfo.AreaName;
 
             }
             catch (System.Exception ex)

@@ -175,6 +175,7 @@ namespace MES.Module.Views.Machine
             pRO.PROCESSFLOWNAME = this.txtFlowName.Text;
             pRO.PROCESSOPERATIONNAME = this.cmbProcessOperationName.Text;
             pOD = this.facService.GetProcessOperationInfo3V2(pRO);
+            this.txtJudgeLimit.Text = string.Empty;
             if (pOD == null) return;
             this.txtJudgeLimit.Text = pOD.MODIFYJUDGELIMITVALUE;
         }

@@ -107,8 +107,10 @@ namespace MES.Module.Views.Machine
                 }
                 #endregion
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", this.Text, ex);
             }
             finally
             {
@@ -216,8 +218,11 @@ namespace MES.Module.Views.Machine
                     refreshClear();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                refreshClear();
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", this.Text, ex);
             }
             finally
             {
@@ -242,6 +247,8 @@ namespace MES.Module.Views.Machine
             {
 
                 //Bay,Machine combo의 BeforeDropDown event handler를 재할당한다.
+                machineStateInfoView1.cmbMachineID.BeforeDropDown -= new System.ComponentModel.CancelEventHandler(portRefresh);
+                machineStateInfoView1.cmbBayID.BeforeDropDown -= new System.ComponentModel.CancelEventHandler(portRefresh);
                 machineStateInfoView1.cmbMachineID.BeforeDropDown += new System.ComponentModel.CancelEventHandler(portRefresh);
                 machineStateInfoView1.cmbBayID.BeforeDropDown += new System.ComponentModel.CancelEventHandler(portRefresh);
                 if (string.IsNullOrEmpty(machineStateInfoView1.cmbMachineID.Text) == false)
@@ -256,8 +263,10 @@ namespace MES.Module.Views.Machine
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", this.Text, ex);
             }
         }
 
@@ -305,8 +314,10 @@ namespace MES.Module.Views.Machine
                 cmbPortState.ShowColumn("STATENAME", 0, cmbPortState.Width, true);
 
             }
-            catch
+            catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", this.Text, ex);
             }
         }
         #endregion
@@ -334,7 +345,8 @@ namespace MES.Module.Views.Machine
                 machineStateInfoView1.cmbBayID.HiddenAllColunms();
                 machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, machineStateInfoView1.cmbBayID.Width, true);
                 machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, machineStateInfoView1.cmbBayID.Width, false);
-                machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
+                if (string.IsNullOrEmpty(machineStateInfoView1.cmbBayID.Text))
+                    machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
                
 
               

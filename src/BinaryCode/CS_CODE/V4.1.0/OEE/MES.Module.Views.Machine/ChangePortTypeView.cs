@@ -88,6 +88,8 @@ namespace MES.Module.Views.Machine
             }
             catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", Text, ex);
             }
             finally
             {
@@ -176,7 +178,9 @@ namespace MES.Module.Views.Machine
             }
             catch (Exception ex)
             {
-
+                refreshClear();
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", Text, ex);
             }
             finally
             {
@@ -190,6 +194,8 @@ namespace MES.Module.Views.Machine
         {
             try
             {
+                machineStateInfoView1.cmbMachineID.BeforeDropDown -= new CancelEventHandler(portRefresh);
+                machineStateInfoView1.cmbBayID.BeforeDropDown -= new CancelEventHandler(portRefresh);
                 machineStateInfoView1.cmbMachineID.BeforeDropDown += new CancelEventHandler(portRefresh);
                 machineStateInfoView1.cmbBayID.BeforeDropDown += new CancelEventHandler(portRefresh);
 
@@ -208,6 +214,8 @@ namespace MES.Module.Views.Machine
             }
             catch (Exception ex)
             {
+                UILogger.This.Trace(ex);
+                ExceptionMsgBox.This.ShowMessageBox(MessageType.Error, "COMM10011", Text, ex);
             }
         }
 
@@ -302,7 +310,8 @@ namespace MES.Module.Views.Machine
                 this.machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, this.machineStateInfoView1.cmbBayID.Width, true);
                 this.machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, this.machineStateInfoView1.cmbBayID.Width, false);
                 //set area text
-                this.machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
+                if (string.IsNullOrEmpty(this.machineStateInfoView1.cmbBayID.Text))
+                    this.machineStateInfoView1.cmbBayID.Text = ConnectionInfo.AreaName;
             }
             catch (Exception ex)
             {

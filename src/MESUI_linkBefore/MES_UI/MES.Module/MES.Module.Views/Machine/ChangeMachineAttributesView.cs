@@ -307,7 +307,8 @@ namespace MES.Module.Views.Machine
                 machineInfoView61.cmbBayID.HiddenAllColunms();
                 machineInfoView61.cmbBayID.ShowColumn("AREANAME", 0, machineInfoView61.cmbBayID.Width, true);
                 machineInfoView61.cmbBayID.ShowColumn("DESCRIPTION", 1, machineInfoView61.cmbBayID.Width, false);
-                machineInfoView61.cmbBayID.Text = ConnectionInfo.AreaName;
+                if (string.IsNullOrEmpty(machineInfoView61.cmbBayID.Text))
+                    machineInfoView61.cmbBayID.Text = ConnectionInfo.AreaName;
             }
             catch (NanoTrackMessageException NTMEx)
             {
