@@ -34,13 +34,13 @@ namespace MES.Module.Services
         }
 
         // The product specs of a factory (FACTORYNAME).
-        public Collection<PRODUCTSPEC> GetProductSpecList2(PRODUCTSPEC productSpec)
+        public Collection<PRODUCTSPEC> GetProductSpecList(PRODUCTSPEC productSpec)
         {
             return Db.Query<PRODUCTSPEC>("SELECT * FROM productspec WHERE factoryname = @FACTORYNAME ORDER BY productspecname", productSpec);
         }
 
         // One product spec (FACTORYNAME, PRODUCTSPECNAME) with its PROCESSFLOWNAME; null when none matches.
-        public PRODUCTSPEC GetProductSpecInfo3(PRODUCTSPEC productSpec)
+        public PRODUCTSPEC GetProductSpecInfo(PRODUCTSPEC productSpec)
         {
             return Db.Single<PRODUCTSPEC>(
                 "SELECT * FROM productspec WHERE factoryname = @FACTORYNAME AND productspecname = @PRODUCTSPECNAME", productSpec);
@@ -56,7 +56,7 @@ namespace MES.Module.Services
 
         // The judge limit (MODIFYJUDGELIMITVALUE) of a product spec's operation on its flow
         // (FACTORYNAME, PRODUCTSPECNAME, PROCESSFLOWNAME, PROCESSOPERATIONNAME); null when none matches.
-        public PROCESSOPERATIONSPEC GetProcessOperationInfo3V2(PROCESSOPERATIONSPEC operation)
+        public PROCESSOPERATIONSPEC GetProcessOperationInfo(PROCESSOPERATIONSPEC operation)
         {
             return Db.Single<PROCESSOPERATIONSPEC>(
                 "SELECT * FROM dynamicglassjudge WHERE factoryname = @FACTORYNAME AND productspecname = @PRODUCTSPECNAME" +

@@ -74,7 +74,7 @@ namespace MES.Module.Services
         }
 
         // The machines (not their units) of a factory (FACTORYNAME) and, when AREANAME is set, of that bay.
-        public Collection<MACHINE> GetMachineList24V2(MACHINE machine)
+        public Collection<MACHINE> GetMachineList(MACHINE machine)
         {
             return Db.Query<MACHINE>(
                 "SELECT * FROM machine WHERE factoryname = @FACTORYNAME AND supermachinename IS NULL" +
@@ -82,7 +82,7 @@ namespace MES.Module.Services
         }
 
         // All of one machine's or unit's columns (FACTORYNAME, MACHINENAME); null when none matches.
-        public MACHINE GetMachineStateInfo3(MACHINE machine)
+        public MACHINE GetMachineStateInfo(MACHINE machine)
         {
             return Db.Single<MACHINE>("SELECT * FROM machine WHERE factoryname = @FACTORYNAME AND machinename = @MACHINENAME", machine);
         }

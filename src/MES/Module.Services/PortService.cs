@@ -16,7 +16,7 @@ namespace MES.Module.Services
         }
 
         // The ports of a machine (MACHINENAME).
-        public Collection<PORT> GetPort2List(PORT port)
+        public Collection<PORT> GetPortList(PORT port)
         {
             return Db.Query<PORT>("SELECT * FROM port WHERE machinename = @MACHINENAME ORDER BY portname", port);
         }

@@ -83,7 +83,7 @@ namespace MES.Module.Views.Machine
                 if (string.IsNullOrEmpty(ConnectionInfo.FactoryName)) return;
 
                 Collection<PRODUCTSPEC> pODef = new Collection<PRODUCTSPEC>();
-                pODef = this.facService.GetProductSpecList2(new PRODUCTSPEC
+                pODef = this.facService.GetProductSpecList(new PRODUCTSPEC
                 {
                     FACTORYNAME = ConnectionInfo.FactoryName
                 });
@@ -118,7 +118,7 @@ namespace MES.Module.Views.Machine
                 PRODUCTSPEC pOD = new PRODUCTSPEC();
                 pRODUCTSPEC.FACTORYNAME = ConnectionInfo.FactoryName;
                 pRODUCTSPEC.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
-                pOD = this.facService.GetProductSpecInfo3(pRODUCTSPEC);
+                pOD = this.facService.GetProductSpecInfo(pRODUCTSPEC);
                 if (pOD == null || string.IsNullOrEmpty(pOD.PRODUCTSPECNAME)) return;
 
                 Collection<PROCESSOPERATIONSPEC> PRO = new Collection<PROCESSOPERATIONSPEC>();
@@ -156,7 +156,7 @@ namespace MES.Module.Views.Machine
             PRODUCTSPEC pOD = new PRODUCTSPEC();
             pRODUCTSPEC.FACTORYNAME = ConnectionInfo.FactoryName;
             pRODUCTSPEC.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
-            pOD = this.facService.GetProductSpecInfo3(pRODUCTSPEC);
+            pOD = this.facService.GetProductSpecInfo(pRODUCTSPEC);
             if (pOD == null || string.IsNullOrEmpty(pOD.PRODUCTSPECNAME)) return;
             this.txtFlowName.Text = pOD.PROCESSFLOWNAME;
         }
@@ -174,7 +174,7 @@ namespace MES.Module.Views.Machine
             pRO.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
             pRO.PROCESSFLOWNAME = this.txtFlowName.Text;
             pRO.PROCESSOPERATIONNAME = this.cmbProcessOperationName.Text;
-            pOD = this.facService.GetProcessOperationInfo3V2(pRO);
+            pOD = this.facService.GetProcessOperationInfo(pRO);
             this.txtJudgeLimit.Text = string.Empty;
             if (pOD == null) return;
             this.txtJudgeLimit.Text = pOD.MODIFYJUDGELIMITVALUE;

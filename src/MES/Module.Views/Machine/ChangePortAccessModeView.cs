@@ -201,7 +201,7 @@ namespace MES.Module.Views.Machine
                     string machineName = machineStateInfoView1.cmbMachineID.Text;
                     PORT port = new PORT();
                     port.MACHINENAME = machineName;
-                    this.cmbPortID.DataSource = portService.GetPort2List(port);
+                    this.cmbPortID.DataSource = portService.GetPortList(port);
 
                     cmbPortID.HiddenAllColunms();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);

@@ -169,7 +169,7 @@ namespace MES.Module.Views.Machine
 
                     PORT port = new PORT();
                     port.MACHINENAME = machineID;
-                    cmbPortID.DataSource = portService.GetPort2List(port);
+                    cmbPortID.DataSource = portService.GetPortList(port);
 
                     cmbPortID.HiddenAllColunms();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);

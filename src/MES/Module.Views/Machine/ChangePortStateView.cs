@@ -201,7 +201,7 @@ namespace MES.Module.Views.Machine
 
                     PORT aMachine = new PORT();
                     aMachine.MACHINENAME = objectMachineName;
-                    cmbPortID.DataSource = portService.GetPort2List(aMachine);
+                    cmbPortID.DataSource = portService.GetPortList(aMachine);
 
                     cmbPortID.HiddenAllColunms();
 

@@ -206,7 +206,7 @@ namespace MES.Module.Views.Machine
                     string machineName = machineStateInfoView1.cmbMachineID.Text;
                     PORT Port = new PORT();
                     Port.MACHINENAME = machineName;
-                    cmbPortID.DataSource = portService.GetPort2List(Port);
+                    cmbPortID.DataSource = portService.GetPortList(Port);
 
                     cmbPortID.HiddenAllColunms();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);

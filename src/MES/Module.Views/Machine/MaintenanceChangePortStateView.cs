@@ -258,7 +258,7 @@ namespace MES.Module.Views.Machine
                     PORT dtparam = new PORT();
                     dtparam.MACHINENAME = strPCellName;
 
-                    cmbPortID.DataSource = portService.GetPort2List(dtparam);
+                    cmbPortID.DataSource = portService.GetPortList(dtparam);
                     cmbPortID.HiddenAllColunms();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }

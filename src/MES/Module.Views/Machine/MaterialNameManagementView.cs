@@ -1394,7 +1394,7 @@ namespace MES.Module.Views.Machine
 
 				Collection<Common.Entities.MACHINE> machineList = new Collection<MACHINE>();
 
-				machineList = macService.GetMachineList24V2(new MACHINE { FACTORYNAME = Common.ConnectionInfo.FactoryName });
+				machineList = macService.GetMachineList(new MACHINE { FACTORYNAME = Common.ConnectionInfo.FactoryName });
 				cmbMachineID.DataSource = machineList;
 				cmbMachineID.HiddenAllColunms();
 				cmbMachineID.ShowColumn("MACHINENAME", 0, cmbMachineID.Width, true);
@@ -1470,7 +1470,7 @@ namespace MES.Module.Views.Machine
 					MACHINE macInfo = new MACHINE();
 					macInfo.FACTORYNAME = ConnectionInfo.FactoryName;
 					macInfo.MACHINENAME = machineName;
-					MACHINE result = macService.GetMachineStateInfo3(macInfo);
+					MACHINE result = macService.GetMachineStateInfo(macInfo);
 
 					txtMachineDesc.Text = result.DESCRIPTION;
 					txtMachineState.Text = result.MACHINESTATENAME;

@@ -45,7 +45,7 @@ namespace MES.Module.Views.UserControls
 
         private void cmbMachineID_BeforeDropDown(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            cmbMachineID.DataSource = macService.GetMachineList24V2(new MACHINE { FACTORYNAME = ConnectionInfo.FactoryName, AREANAME = cmbBayID.Text });
+            cmbMachineID.DataSource = macService.GetMachineList(new MACHINE { FACTORYNAME = ConnectionInfo.FactoryName, AREANAME = cmbBayID.Text });
             cmbMachineID.HiddenAllColunms();
             cmbMachineID.ShowColumn("MACHINENAME", 0, cmbMachineID.Width, true);
         }
@@ -56,7 +56,7 @@ namespace MES.Module.Views.UserControls
         public virtual MACHINE ShowInfo(string bayID, string machineID)
         {
             MACHINE machine = string.IsNullOrEmpty(machineID) ? null
-                : macService.GetMachineStateInfo3(new MACHINE { FACTORYNAME = ConnectionInfo.FactoryName, MACHINENAME = machineID });
+                : macService.GetMachineStateInfo(new MACHINE { FACTORYNAME = ConnectionInfo.FactoryName, MACHINENAME = machineID });
             if (machine == null) machine = new MACHINE();
             txtIFMode.Text = machine.COMMUNICATIONSTATE;
             return machine;
