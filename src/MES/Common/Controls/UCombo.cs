@@ -3,14 +3,14 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace MES.Common.Controls
 {
-    /// <summary>The MES combo: an UltraCombo whose columns the views pick with HiddenAllColunms/ShowColumn.</summary>
+    /// <summary>The MES combo: an UltraCombo whose columns the views pick with HiddenAllColumns/ShowColumn.</summary>
     public class UCombo : UltraCombo
     {
         public bool IsMandatory { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
 
-        /// <summary>Hides every column of DisplayLayout.Bands[0] (spelled so by its callers).</summary>
-        public void HiddenAllColunms()
+        /// <summary>Hides every column of DisplayLayout.Bands[0].</summary>
+        public void HiddenAllColumns()
         {
             foreach (UltraGridColumn column in DisplayLayout.Bands[0].Columns) column.Hidden = true;
         }

@@ -17,7 +17,7 @@ namespace MES.Common.Controls
         public Color LineColor { get; set; }
         public Color LineGradientColor { get; set; }
         public int LineWidth { get; set; }
-        public int Opcity { get; set; }
+        public int Opacity { get; set; }
 
         public Color PanelBackColor
         {

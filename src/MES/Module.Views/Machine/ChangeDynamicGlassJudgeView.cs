@@ -48,7 +48,7 @@ namespace MES.Module.Views.Machine
 
                 if (this.macService.SetEvent("ModifyDynamicGlassJudge", spec, null))
                 {
-                    LoadLimim();
+                    LoadLimit();
                     this.txtNewJudgeLimit.Text = string.Empty;
                 }
             }
@@ -93,7 +93,7 @@ namespace MES.Module.Views.Machine
                 });
                 this.cmbProductSpecName.DataSource = pODef;
 
-                this.cmbProductSpecName.HiddenAllColunms();
+                this.cmbProductSpecName.HiddenAllColumns();
                 this.cmbProductSpecName.ShowColumn("PRODUCTSPECNAME", 0, this.cmbProductSpecName.Width, true);
                 this.cmbProcessOperationName.Text = string.Empty;
             }
@@ -128,7 +128,7 @@ namespace MES.Module.Views.Machine
                     PROCESSFLOWNAME = pOD.PROCESSFLOWNAME
                 });
                 this.cmbProcessOperationName.DataSource = PRO;
-                this.cmbProcessOperationName.HiddenAllColunms();
+                this.cmbProcessOperationName.HiddenAllColumns();
                 this.cmbProcessOperationName.ShowColumn("NODEATTRIBUTE1", 0, this.cmbProcessOperationName.Width, true);
                 this.cmbProcessOperationName.ShowColumn("PROCESSOPERATIONDESC", 1, this.cmbProcessOperationName.Width, false);
 
@@ -163,10 +163,10 @@ namespace MES.Module.Views.Machine
 
         private void cmbProcessOperationName_AfterCloseUp(object sender, EventArgs e)
         {
-            LoadLimim();
+            LoadLimit();
         }
 
-        private void LoadLimim()
+        private void LoadLimit()
         {
             PROCESSOPERATIONSPEC pRO = new PROCESSOPERATIONSPEC();
             PROCESSOPERATIONSPEC pOD = new PROCESSOPERATIONSPEC();

@@ -111,7 +111,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer1.Location = new System.Drawing.Point(0, 294);
             this.uLabelContainer1.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer1.Name = "uLabelContainer1";
-            this.uLabelContainer1.Opcity = 0;
+            this.uLabelContainer1.Opacity = 0;
             this.uLabelContainer1.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.uLabelContainer1.Size = new System.Drawing.Size(718, 110);
             this.uLabelContainer1.TabIndex = 1;
@@ -489,7 +489,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer2.Location = new System.Drawing.Point(0, 0);
             this.uLabelContainer2.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer2.Name = "uLabelContainer2";
-            this.uLabelContainer2.Opcity = 0;
+            this.uLabelContainer2.Opacity = 0;
             this.uLabelContainer2.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(252)))), ((int)(((byte)(255)))));
             this.uLabelContainer2.Size = new System.Drawing.Size(718, 293);
             this.uLabelContainer2.TabIndex = 528;
@@ -541,7 +541,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer3.Location = new System.Drawing.Point(0, 404);
             this.uLabelContainer3.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer3.Name = "uLabelContainer3";
-            this.uLabelContainer3.Opcity = 0;
+            this.uLabelContainer3.Opacity = 0;
             this.uLabelContainer3.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
             this.uLabelContainer3.Size = new System.Drawing.Size(718, 62);
             this.uLabelContainer3.TabIndex = 529;

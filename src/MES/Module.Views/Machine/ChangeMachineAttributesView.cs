@@ -129,7 +129,7 @@ namespace MES.Module.Views.Machine
                 enumDefValues.Insert(0, new ENUMDEFVALUE() { ENUMVALUE = string.Empty });
 
                 cmbOperationMode.DataSource = enumDefValues;
-                cmbOperationMode.HiddenAllColunms();
+                cmbOperationMode.HiddenAllColumns();
                 cmbOperationMode.ShowColumn("ENUMVALUE", 0, cmbOperationMode.Width, true);
             }
             catch (NanoTrackMessageException NTMEx)
@@ -158,7 +158,7 @@ namespace MES.Module.Views.Machine
                 enumDefValues.Insert(0, new ENUMDEFVALUE() { ENUMVALUE = string.Empty });
 
                 cmbDispatchingMode.DataSource = enumDefValues;
-                cmbDispatchingMode.HiddenAllColunms();
+                cmbDispatchingMode.HiddenAllColumns();
                 cmbDispatchingMode.ShowColumn("ENUMVALUE", 0, cmbDispatchingMode.Width, true);
             }
             catch (NanoTrackMessageException NTMEx)
@@ -187,7 +187,7 @@ namespace MES.Module.Views.Machine
                 enumDefValues.Insert(0, new ENUMDEFVALUE() { ENUMVALUE = string.Empty });
 
                 cmbProductInputMode.DataSource = enumDefValues;
-                cmbProductInputMode.HiddenAllColunms();
+                cmbProductInputMode.HiddenAllColumns();
                 cmbProductInputMode.ShowColumn("ENUMVALUE", 0, cmbProductInputMode.Width, true);
             }
             catch (NanoTrackMessageException NTMEx)
@@ -216,7 +216,7 @@ namespace MES.Module.Views.Machine
                 enumDefValues.Insert(0, new ENUMDEFVALUE() { ENUMVALUE = string.Empty });
 
                 cmbUnloadCarrierMode.DataSource = enumDefValues;
-                cmbUnloadCarrierMode.HiddenAllColunms();
+                cmbUnloadCarrierMode.HiddenAllColumns();
                 cmbUnloadCarrierMode.ShowColumn("ENUMVALUE", 0, cmbUnloadCarrierMode.Width, true);
             }
             catch (NanoTrackMessageException NTMEx)
@@ -245,7 +245,7 @@ namespace MES.Module.Views.Machine
                 machines.Insert(0, new MACHINE() { MACHINERECIPENAME = string.Empty });
 
                 this.cmbMachineRecipeName.DataSource = machines;
-                this.cmbMachineRecipeName.HiddenAllColunms();
+                this.cmbMachineRecipeName.HiddenAllColumns();
                 this.cmbMachineRecipeName.ShowColumn("MACHINERECIPENAME", 0, this.cmbMachineRecipeName.Width, true);
             }
             catch (NanoTrackMessageException NTMEx)
@@ -273,7 +273,7 @@ namespace MES.Module.Views.Machine
                 enumDefValues.Insert(0, new ENUMDEFVALUE() { ENUMVALUE = string.Empty });
 
                 cmbPitch.DataSource = enumDefValues;
-                cmbPitch.HiddenAllColunms();
+                cmbPitch.HiddenAllColumns();
                 cmbPitch.ShowColumn("ENUMVALUE", 0, cmbPitch.Width, true);
             }
             catch (NanoTrackMessageException NTMEx)
@@ -304,7 +304,7 @@ namespace MES.Module.Views.Machine
                     FACTORYNAME = ConnectionInfo.FactoryName
                 };
                 machineInfoView61.cmbBayID.DataSource = facService.GetAreaList(locationCondition);
-                machineInfoView61.cmbBayID.HiddenAllColunms();
+                machineInfoView61.cmbBayID.HiddenAllColumns();
                 machineInfoView61.cmbBayID.ShowColumn("AREANAME", 0, machineInfoView61.cmbBayID.Width, true);
                 machineInfoView61.cmbBayID.ShowColumn("DESCRIPTION", 1, machineInfoView61.cmbBayID.Width, false);
                 if (string.IsNullOrEmpty(machineInfoView61.cmbBayID.Text))

@@ -242,7 +242,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer1.Location = new System.Drawing.Point(0, 420);
             this.uLabelContainer1.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer1.Name = "uLabelContainer1";
-            this.uLabelContainer1.Opcity = 0;
+            this.uLabelContainer1.Opacity = 0;
             this.uLabelContainer1.PanelBackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             this.uLabelContainer1.Size = new System.Drawing.Size(707, 72);
             this.uLabelContainer1.TabIndex = 1;
@@ -444,7 +444,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer2.Location = new System.Drawing.Point(0, 0);
             this.uLabelContainer2.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer2.Name = "uLabelContainer2";
-            this.uLabelContainer2.Opcity = 0;
+            this.uLabelContainer2.Opacity = 0;
             this.uLabelContainer2.PanelBackColor = System.Drawing.Color.FromArgb(244, 248, 251);
             this.uLabelContainer2.Size = new System.Drawing.Size(707, 208);
             this.uLabelContainer2.TabIndex = 528;
@@ -499,7 +499,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer3.Location = new System.Drawing.Point(0, 494);
             this.uLabelContainer3.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer3.Name = "uLabelContainer3";
-            this.uLabelContainer3.Opcity = 0;
+            this.uLabelContainer3.Opacity = 0;
             this.uLabelContainer3.PanelBackColor = System.Drawing.Color.FromArgb(248, 249, 251);
             this.uLabelContainer3.Size = new System.Drawing.Size(707, 44);
             this.uLabelContainer3.TabIndex = 529;
@@ -599,7 +599,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer4.Location = new System.Drawing.Point(0, 210);
             this.uLabelContainer4.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer4.Name = "uLabelContainer4";
-            this.uLabelContainer4.Opcity = 0;
+            this.uLabelContainer4.Opacity = 0;
             this.uLabelContainer4.PanelBackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             this.uLabelContainer4.Size = new System.Drawing.Size(707, 208);
             this.uLabelContainer4.TabIndex = 530;

@@ -203,7 +203,7 @@ namespace MES.Module.Views.Machine
                     port.MACHINENAME = machineName;
                     this.cmbPortID.DataSource = portService.GetPortList(port);
 
-                    cmbPortID.HiddenAllColunms();
+                    cmbPortID.HiddenAllColumns();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
             }
@@ -261,7 +261,7 @@ namespace MES.Module.Views.Machine
                 constant.Insert(0, new CONSTANTDEF { CONSTANTVALUE = string.Empty });
                 this.cmbNewLoadAccessMode.DataSource = constant;
 
-                cmbNewLoadAccessMode.HiddenAllColunms();
+                cmbNewLoadAccessMode.HiddenAllColumns();
                 cmbNewLoadAccessMode.ShowColumn("CONSTANTVALUE", 0, cmbNewLoadAccessMode.Width, true);
 
                 if (string.IsNullOrEmpty(machineStateInfoView1.txtIFMode.Text) == false)
@@ -304,7 +304,7 @@ namespace MES.Module.Views.Machine
                 constant.Insert(0, new CONSTANTDEF { CONSTANTVALUE = string.Empty });
                 this.cmbUnloadAccessMode.DataSource = constant;
 
-                cmbUnloadAccessMode.HiddenAllColunms();
+                cmbUnloadAccessMode.HiddenAllColumns();
                 cmbUnloadAccessMode.ShowColumn("CONSTANTVALUE", 0, cmbUnloadAccessMode.Width, true);
 
                 if (string.IsNullOrEmpty(machineStateInfoView1.txtIFMode.Text) == false)
@@ -350,7 +350,7 @@ namespace MES.Module.Views.Machine
 
                 this.machineStateInfoView1.cmbBayID.DataSource = this.facService.GetAreaList(area);
 
-                this.machineStateInfoView1.cmbBayID.HiddenAllColunms();
+                this.machineStateInfoView1.cmbBayID.HiddenAllColumns();
                 this.machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, this.machineStateInfoView1.cmbBayID.Width, true);
                 this.machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, this.machineStateInfoView1.cmbBayID.Width, false);
 

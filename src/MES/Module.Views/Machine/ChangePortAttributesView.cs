@@ -171,7 +171,7 @@ namespace MES.Module.Views.Machine
                     port.MACHINENAME = machineID;
                     cmbPortID.DataSource = portService.GetPortList(port);
 
-                    cmbPortID.HiddenAllColunms();
+                    cmbPortID.HiddenAllColumns();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
             }
@@ -210,7 +210,7 @@ namespace MES.Module.Views.Machine
                 collectionResult.Insert(0, new CONSTANTDEF() { CONSTANTVALUE = string.Empty });
                 this.cmbTransferState.DataSource = collectionResult;
 
-                cmbTransferState.HiddenAllColunms();
+                cmbTransferState.HiddenAllColumns();
                 cmbTransferState.ShowColumn("CONSTANTVALUE", 0, cmbTransferState.Width, true);
             }
             catch (Common.Exceptions.NanoTrackMessageException nex)
@@ -238,7 +238,7 @@ namespace MES.Module.Views.Machine
                 AREA area = new AREA();
                 area.FACTORYNAME = ConnectionInfo.FactoryName;
                 this.machineStateInfoView1.cmbBayID.DataSource = this.facService.GetAreaList(area);
-                this.machineStateInfoView1.cmbBayID.HiddenAllColunms();
+                this.machineStateInfoView1.cmbBayID.HiddenAllColumns();
                 this.machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, this.machineStateInfoView1.cmbBayID.Width, true);
                 this.machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, this.machineStateInfoView1.cmbBayID.Width, false);
                 if (string.IsNullOrEmpty(this.machineStateInfoView1.cmbBayID.Text))

@@ -203,7 +203,7 @@ namespace MES.Module.Views.Machine
                     aMachine.MACHINENAME = objectMachineName;
                     cmbPortID.DataSource = portService.GetPortList(aMachine);
 
-                    cmbPortID.HiddenAllColunms();
+                    cmbPortID.HiddenAllColumns();
 
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
@@ -248,7 +248,7 @@ namespace MES.Module.Views.Machine
 
                 cmbPortState.DataSource = StateList;
 
-                cmbPortState.HiddenAllColunms();
+                cmbPortState.HiddenAllColumns();
 
                 cmbPortState.ShowColumn("STATENAME", 0, cmbPortState.Width, true);
             }
@@ -270,7 +270,7 @@ namespace MES.Module.Views.Machine
                 aArea.FACTORYNAME = MES.Common.ConnectionInfo.FactoryName;
                 machineStateInfoView1.cmbBayID.DataSource = facService.GetAreaList(aArea);
 
-                machineStateInfoView1.cmbBayID.HiddenAllColunms();
+                machineStateInfoView1.cmbBayID.HiddenAllColumns();
 
                 machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, machineStateInfoView1.cmbBayID.Width, true);
                 machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, machineStateInfoView1.cmbBayID.Width, false);

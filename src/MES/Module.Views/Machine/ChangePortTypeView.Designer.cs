@@ -243,7 +243,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer1.Location = new System.Drawing.Point(0, 420);
             this.uLabelContainer1.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer1.Name = "uLabelContainer1";
-            this.uLabelContainer1.Opcity = 0;
+            this.uLabelContainer1.Opacity = 0;
             this.uLabelContainer1.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.uLabelContainer1.Size = new System.Drawing.Size(707, 46);
             this.uLabelContainer1.TabIndex = 1;
@@ -446,7 +446,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer2.Location = new System.Drawing.Point(0, 0);
             this.uLabelContainer2.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer2.Name = "uLabelContainer2";
-            this.uLabelContainer2.Opcity = 0;
+            this.uLabelContainer2.Opacity = 0;
             this.uLabelContainer2.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(248)))), ((int)(((byte)(251)))));
             this.uLabelContainer2.Size = new System.Drawing.Size(707, 208);
             this.uLabelContainer2.TabIndex = 528;
@@ -501,7 +501,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer3.Location = new System.Drawing.Point(0, 467);
             this.uLabelContainer3.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer3.Name = "uLabelContainer3";
-            this.uLabelContainer3.Opcity = 0;
+            this.uLabelContainer3.Opacity = 0;
             this.uLabelContainer3.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
             this.uLabelContainer3.Size = new System.Drawing.Size(707, 44);
             this.uLabelContainer3.TabIndex = 529;
@@ -606,7 +606,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer4.Location = new System.Drawing.Point(0, 209);
             this.uLabelContainer4.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer4.Name = "uLabelContainer4";
-            this.uLabelContainer4.Opcity = 0;
+            this.uLabelContainer4.Opacity = 0;
             this.uLabelContainer4.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.uLabelContainer4.Size = new System.Drawing.Size(707, 208);
             this.uLabelContainer4.TabIndex = 530;
@@ -1629,7 +1629,7 @@ namespace MES.Module.Views.Machine
         private MES.Common.Controls.ULabel uLabel9;
         private MES.Common.Controls.UTextEditor txtPortUseType;
         private MES.Common.Controls.UCombo cmbNewPortUseType;
-        private MES.Module.Services.FactoryService facServcie = new MES.Module.Services.FactoryService();
+        private MES.Module.Services.FactoryService facService = new MES.Module.Services.FactoryService();
         private MES.Common.Controls.ULabel uLabel12;
         private MES.Common.Controls.UTextEditor txtUnloadAccessMode;
         private MES.Common.Controls.UTextEditor txtLoadAccessMode;

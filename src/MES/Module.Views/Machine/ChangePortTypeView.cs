@@ -208,7 +208,7 @@ namespace MES.Module.Views.Machine
                     Port.MACHINENAME = machineName;
                     cmbPortID.DataSource = portService.GetPortList(Port);
 
-                    cmbPortID.HiddenAllColunms();
+                    cmbPortID.HiddenAllColumns();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
             }
@@ -233,7 +233,7 @@ namespace MES.Module.Views.Machine
         {
             try
             {
-                Collection<ENUMDEFVALUE> enumDefValueList = facServcie.GetEnumDefValueList(new ENUMDEFVALUE() { ENUMNAME = "PortType" });
+                Collection<ENUMDEFVALUE> enumDefValueList = facService.GetEnumDefValueList(new ENUMDEFVALUE() { ENUMNAME = "PortType" });
                 Collection<ENUMDEFVALUE> setEnumDefValueList = new Collection<ENUMDEFVALUE>();
                 for (int i = 0; i < enumDefValueList.Count; i++)
                 {
@@ -246,7 +246,7 @@ namespace MES.Module.Views.Machine
 
                 this.cmbPortType.DataSource = setEnumDefValueList;
 
-                cmbPortType.HiddenAllColunms();
+                cmbPortType.HiddenAllColumns();
                 cmbPortType.ShowColumn("ENUMVALUE", 0, cmbPortType.Width, true);
             }
             catch (NanoTrackMessageException Ex)
@@ -265,7 +265,7 @@ namespace MES.Module.Views.Machine
         {
             try
             {
-                Collection<ENUMDEFVALUE> enumDefValueList = facServcie.GetEnumDefValueList(new ENUMDEFVALUE() { ENUMNAME = "PortUseType" });
+                Collection<ENUMDEFVALUE> enumDefValueList = facService.GetEnumDefValueList(new ENUMDEFVALUE() { ENUMNAME = "PortUseType" });
                 Collection<ENUMDEFVALUE> setEnumDefValueList = new Collection<ENUMDEFVALUE>();
                 for (int i = 0; i < enumDefValueList.Count; i++)
                 {
@@ -278,7 +278,7 @@ namespace MES.Module.Views.Machine
 
                 this.cmbNewPortUseType.DataSource = setEnumDefValueList;
 
-                cmbNewPortUseType.HiddenAllColunms();
+                cmbNewPortUseType.HiddenAllColumns();
                 cmbNewPortUseType.ShowColumn("ENUMVALUE", 0, cmbNewPortUseType.Width, true);
                 cmbNewPortUseType.ShowColumn("DESCRIPTION", 1, cmbNewPortUseType.Width, false);
             }
@@ -305,8 +305,8 @@ namespace MES.Module.Views.Machine
                 //get area
                 AREA area = new AREA();
                 area.FACTORYNAME = ConnectionInfo.FactoryName;
-                this.machineStateInfoView1.cmbBayID.DataSource = facServcie.GetAreaList(area);
-                this.machineStateInfoView1.cmbBayID.HiddenAllColunms();
+                this.machineStateInfoView1.cmbBayID.DataSource = facService.GetAreaList(area);
+                this.machineStateInfoView1.cmbBayID.HiddenAllColumns();
                 this.machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, this.machineStateInfoView1.cmbBayID.Width, true);
                 this.machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, this.machineStateInfoView1.cmbBayID.Width, false);
                 //set area text

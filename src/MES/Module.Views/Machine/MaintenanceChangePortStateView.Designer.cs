@@ -229,7 +229,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer1.Location = new System.Drawing.Point(0, 420);
             this.uLabelContainer1.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer1.Name = "uLabelContainer1";
-            this.uLabelContainer1.Opcity = 0;
+            this.uLabelContainer1.Opacity = 0;
             this.uLabelContainer1.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.uLabelContainer1.Size = new System.Drawing.Size(707, 46);
             this.uLabelContainer1.TabIndex = 1;
@@ -342,7 +342,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer2.Location = new System.Drawing.Point(0, 0);
             this.uLabelContainer2.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer2.Name = "uLabelContainer2";
-            this.uLabelContainer2.Opcity = 0;
+            this.uLabelContainer2.Opacity = 0;
             this.uLabelContainer2.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(248)))), ((int)(((byte)(251)))));
             this.uLabelContainer2.Size = new System.Drawing.Size(707, 208);
             this.uLabelContainer2.TabIndex = 528;
@@ -397,7 +397,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer3.Location = new System.Drawing.Point(0, 467);
             this.uLabelContainer3.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer3.Name = "uLabelContainer3";
-            this.uLabelContainer3.Opcity = 0;
+            this.uLabelContainer3.Opacity = 0;
             this.uLabelContainer3.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
             this.uLabelContainer3.Size = new System.Drawing.Size(707, 44);
             this.uLabelContainer3.TabIndex = 529;
@@ -502,7 +502,7 @@ namespace MES.Module.Views.Machine
             this.uLabelContainer4.Location = new System.Drawing.Point(0, 209);
             this.uLabelContainer4.Margin = new System.Windows.Forms.Padding(0);
             this.uLabelContainer4.Name = "uLabelContainer4";
-            this.uLabelContainer4.Opcity = 0;
+            this.uLabelContainer4.Opacity = 0;
             this.uLabelContainer4.PanelBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.uLabelContainer4.Size = new System.Drawing.Size(707, 208);
             this.uLabelContainer4.TabIndex = 530;

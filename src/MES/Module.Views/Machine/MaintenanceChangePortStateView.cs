@@ -259,7 +259,7 @@ namespace MES.Module.Views.Machine
                     dtparam.MACHINENAME = strPCellName;
 
                     cmbPortID.DataSource = portService.GetPortList(dtparam);
-                    cmbPortID.HiddenAllColunms();
+                    cmbPortID.HiddenAllColumns();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
             }
@@ -310,7 +310,7 @@ namespace MES.Module.Views.Machine
                                                                                     STATEMODELNAME = strStageStateModelName
                                                                                 });
 
-                cmbPortState.HiddenAllColunms();
+                cmbPortState.HiddenAllColumns();
                 cmbPortState.ShowColumn("STATENAME", 0, cmbPortState.Width, true);
 
             }
@@ -342,7 +342,7 @@ namespace MES.Module.Views.Machine
 
 
                 machineStateInfoView1.cmbBayID.DataSource = facService.GetAreaList(areaParameter);
-                machineStateInfoView1.cmbBayID.HiddenAllColunms();
+                machineStateInfoView1.cmbBayID.HiddenAllColumns();
                 machineStateInfoView1.cmbBayID.ShowColumn("AREANAME", 0, machineStateInfoView1.cmbBayID.Width, true);
                 machineStateInfoView1.cmbBayID.ShowColumn("DESCRIPTION", 1, machineStateInfoView1.cmbBayID.Width, false);
                 if (string.IsNullOrEmpty(machineStateInfoView1.cmbBayID.Text))

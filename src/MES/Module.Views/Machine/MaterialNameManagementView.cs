@@ -221,7 +221,7 @@ namespace MES.Module.Views.Machine
 			this.uLabelContainer1.Location = new System.Drawing.Point(0, 228);
 			this.uLabelContainer1.Margin = new System.Windows.Forms.Padding(0);
 			this.uLabelContainer1.Name = "uLabelContainer1";
-			this.uLabelContainer1.Opcity = 0;
+			this.uLabelContainer1.Opacity = 0;
 			this.uLabelContainer1.PanelBackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(255), System.Convert.ToInt32(255), System.Convert.ToInt32(255));
 			this.uLabelContainer1.Size = new System.Drawing.Size(598, 56);
 			this.uLabelContainer1.TabIndex = 1;
@@ -389,7 +389,7 @@ namespace MES.Module.Views.Machine
 			this.uLabelContainer2.Location = new System.Drawing.Point(0, -6);
 			this.uLabelContainer2.Margin = new System.Windows.Forms.Padding(0);
 			this.uLabelContainer2.Name = "uLabelContainer2";
-			this.uLabelContainer2.Opcity = 0;
+			this.uLabelContainer2.Opacity = 0;
 			this.uLabelContainer2.PanelBackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(248), System.Convert.ToInt32(252), System.Convert.ToInt32(255));
 			this.uLabelContainer2.Size = new System.Drawing.Size(598, 234);
 			this.uLabelContainer2.TabIndex = 528;
@@ -1190,7 +1190,7 @@ namespace MES.Module.Views.Machine
 			this.uLabelContainer3.Location = new System.Drawing.Point(0, 284);
 			this.uLabelContainer3.Margin = new System.Windows.Forms.Padding(0);
 			this.uLabelContainer3.Name = "uLabelContainer3";
-			this.uLabelContainer3.Opcity = 0;
+			this.uLabelContainer3.Opacity = 0;
 			this.uLabelContainer3.PanelBackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(248), System.Convert.ToInt32(249), System.Convert.ToInt32(251));
 			this.uLabelContainer3.Size = new System.Drawing.Size(598, 49);
 			this.uLabelContainer3.TabIndex = 529;
@@ -1396,7 +1396,7 @@ namespace MES.Module.Views.Machine
 
 				machineList = macService.GetMachineList(new MACHINE { FACTORYNAME = Common.ConnectionInfo.FactoryName });
 				cmbMachineID.DataSource = machineList;
-				cmbMachineID.HiddenAllColunms();
+				cmbMachineID.HiddenAllColumns();
 				cmbMachineID.ShowColumn("MACHINENAME", 0, cmbMachineID.Width, true);
 			} catch (Exception ex) {
 				ExceptionMsgBox exmsg = new ExceptionMsgBox("MachineInfo", ex.Message, "");
@@ -1448,7 +1448,7 @@ namespace MES.Module.Views.Machine
 					unitList.Add(unitinfo04);
 				}
 				this.cmbUnit.DataSource = unitList;
-				this.cmbUnit.HiddenAllColunms();
+				this.cmbUnit.HiddenAllColumns();
 				this.cmbUnit.ShowColumn("MACHINENAME", 0, this.cmbUnit.Width, true);
 			}
 		}
@@ -1515,7 +1515,7 @@ namespace MES.Module.Views.Machine
 				SearchEnumName.ENUMNAME = "CellMaterialType";
 				eh0 = facService.GetEnumDefValueList(SearchEnumName);
 				this.cmbMaterialType.DataSource = eh0;
-				this.cmbMaterialType.HiddenAllColunms();
+				this.cmbMaterialType.HiddenAllColumns();
 				this.cmbMaterialType.ShowColumn("ENUMVALUE", 0, this.cmbMaterialType.Width, true);
 			}
 		}

@@ -46,7 +46,7 @@ namespace MES.Module.Views.UserControls
         private void cmbMachineID_BeforeDropDown(object sender, System.ComponentModel.CancelEventArgs e)
         {
             cmbMachineID.DataSource = macService.GetMachineList(new MACHINE { FACTORYNAME = ConnectionInfo.FactoryName, AREANAME = cmbBayID.Text });
-            cmbMachineID.HiddenAllColunms();
+            cmbMachineID.HiddenAllColumns();
             cmbMachineID.ShowColumn("MACHINENAME", 0, cmbMachineID.Width, true);
         }
 
