@@ -82,16 +82,15 @@ namespace MES.Module.Views.Machine
             {
                 if (string.IsNullOrEmpty(ConnectionInfo.FactoryName)) return;
 
-                Collection<PRODUCTSPEC> pODef = new Collection<PRODUCTSPEC>();
-                pODef = this.facService.GetProductSpecList(new PRODUCTSPEC
+                Collection<PRODUCTSPEC> productSpecs = this.facService.GetProductSpecList(new PRODUCTSPEC
                 {
                     FACTORYNAME = ConnectionInfo.FactoryName
                 });
-                pODef.Insert(0, new PRODUCTSPEC
+                productSpecs.Insert(0, new PRODUCTSPEC
                 {
                     PRODUCTSPECNAME = string.Empty
                 });
-                this.cmbProductSpecName.DataSource = pODef;
+                this.cmbProductSpecName.DataSource = productSpecs;
 
                 this.cmbProductSpecName.HiddenAllColumns();
                 this.cmbProductSpecName.ShowColumn("PRODUCTSPECNAME", 0, this.cmbProductSpecName.Width, true);
@@ -114,20 +113,17 @@ namespace MES.Module.Views.Machine
             try
             {
                 if (string.IsNullOrEmpty(this.cmbProductSpecName.Text)) return;
-                PRODUCTSPEC pRODUCTSPEC = new PRODUCTSPEC();
-                PRODUCTSPEC pOD = new PRODUCTSPEC();
-                pRODUCTSPEC.FACTORYNAME = ConnectionInfo.FactoryName;
-                pRODUCTSPEC.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
-                pOD = this.facService.GetProductSpecInfo(pRODUCTSPEC);
-                if (pOD == null || string.IsNullOrEmpty(pOD.PRODUCTSPECNAME)) return;
+                PRODUCTSPEC condition = new PRODUCTSPEC();
+                condition.FACTORYNAME = ConnectionInfo.FactoryName;
+                condition.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
+                PRODUCTSPEC productSpec = this.facService.GetProductSpecInfo(condition);
+                if (productSpec == null || string.IsNullOrEmpty(productSpec.PRODUCTSPECNAME)) return;
 
-                Collection<PROCESSOPERATIONSPEC> PRO = new Collection<PROCESSOPERATIONSPEC>();
-
-                PRO = this.facService.GetProcessOperationList(new PROCESSOPERATIONSPEC
+                Collection<PROCESSOPERATIONSPEC> operations = this.facService.GetProcessOperationList(new PROCESSOPERATIONSPEC
                 {
-                    PROCESSFLOWNAME = pOD.PROCESSFLOWNAME
+                    PROCESSFLOWNAME = productSpec.PROCESSFLOWNAME
                 });
-                this.cmbProcessOperationName.DataSource = PRO;
+                this.cmbProcessOperationName.DataSource = operations;
                 this.cmbProcessOperationName.HiddenAllColumns();
                 this.cmbProcessOperationName.ShowColumn("NODEATTRIBUTE1", 0, this.cmbProcessOperationName.Width, true);
                 this.cmbProcessOperationName.ShowColumn("PROCESSOPERATIONDESC", 1, this.cmbProcessOperationName.Width, false);
@@ -152,13 +148,12 @@ namespace MES.Module.Views.Machine
 
         private void cmbProductSpecName_AfterCloseUp(object sender, EventArgs e)
         {
-            PRODUCTSPEC pRODUCTSPEC = new PRODUCTSPEC();
-            PRODUCTSPEC pOD = new PRODUCTSPEC();
-            pRODUCTSPEC.FACTORYNAME = ConnectionInfo.FactoryName;
-            pRODUCTSPEC.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
-            pOD = this.facService.GetProductSpecInfo(pRODUCTSPEC);
-            if (pOD == null || string.IsNullOrEmpty(pOD.PRODUCTSPECNAME)) return;
-            this.txtFlowName.Text = pOD.PROCESSFLOWNAME;
+            PRODUCTSPEC condition = new PRODUCTSPEC();
+            condition.FACTORYNAME = ConnectionInfo.FactoryName;
+            condition.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
+            PRODUCTSPEC productSpec = this.facService.GetProductSpecInfo(condition);
+            if (productSpec == null || string.IsNullOrEmpty(productSpec.PRODUCTSPECNAME)) return;
+            this.txtFlowName.Text = productSpec.PROCESSFLOWNAME;
         }
 
         private void cmbProcessOperationName_AfterCloseUp(object sender, EventArgs e)
@@ -168,16 +163,15 @@ namespace MES.Module.Views.Machine
 
         private void LoadLimit()
         {
-            PROCESSOPERATIONSPEC pRO = new PROCESSOPERATIONSPEC();
-            PROCESSOPERATIONSPEC pOD = new PROCESSOPERATIONSPEC();
-            pRO.FACTORYNAME = ConnectionInfo.FactoryName;
-            pRO.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
-            pRO.PROCESSFLOWNAME = this.txtFlowName.Text;
-            pRO.PROCESSOPERATIONNAME = this.cmbProcessOperationName.Text;
-            pOD = this.facService.GetProcessOperationInfo(pRO);
+            PROCESSOPERATIONSPEC condition = new PROCESSOPERATIONSPEC();
+            condition.FACTORYNAME = ConnectionInfo.FactoryName;
+            condition.PRODUCTSPECNAME = this.cmbProductSpecName.Text;
+            condition.PROCESSFLOWNAME = this.txtFlowName.Text;
+            condition.PROCESSOPERATIONNAME = this.cmbProcessOperationName.Text;
+            PROCESSOPERATIONSPEC operation = this.facService.GetProcessOperationInfo(condition);
             this.txtJudgeLimit.Text = string.Empty;
-            if (pOD == null) return;
-            this.txtJudgeLimit.Text = pOD.MODIFYJUDGELIMITVALUE;
+            if (operation == null) return;
+            this.txtJudgeLimit.Text = operation.MODIFYJUDGELIMITVALUE;
         }
         private void txtNewJudgeLimit_KeyPress(object sender, KeyPressEventArgs e)
         {

@@ -163,16 +163,16 @@ namespace MES.Module.Views.Machine
                 port.MACHINENAME = selectMachineId;
                 port.PORTNAME = selectPortId;
 
-                PORT dpPort = portService.GetPortInfo(port);
+                PORT portInfo = portService.GetPortInfo(port);
 
-                this.txtPortState.Text = dpPort.PORTSTATENAME;
-                this.txtPortType.Text = dpPort.PORTTYPE;
-                this.txtTransState.Text = dpPort.TRANSFERSTATE;
-                this.txtLotID.Text = dpPort.LOTNAME;
-                this.txtLotState.Text = dpPort.LOTSTATE;
-                this.txtPortUseType.Text = dpPort.PORTUSETYPE;
-                this.txtLoadAccessMode.Text = dpPort.LOADACCESSMODE;
-                this.txtUnloadAccessMode.Text = dpPort.UNLOADACCESSMODE;
+                this.txtPortState.Text = portInfo.PORTSTATENAME;
+                this.txtPortType.Text = portInfo.PORTTYPE;
+                this.txtTransState.Text = portInfo.TRANSFERSTATE;
+                this.txtLotID.Text = portInfo.LOTNAME;
+                this.txtLotState.Text = portInfo.LOTSTATE;
+                this.txtPortUseType.Text = portInfo.PORTUSETYPE;
+                this.txtLoadAccessMode.Text = portInfo.LOADACCESSMODE;
+                this.txtUnloadAccessMode.Text = portInfo.UNLOADACCESSMODE;
             }
             catch (Exception ex)
             {

@@ -196,9 +196,8 @@ namespace MES.Module.Views.Machine
         {
             try
             {
-                Collection<CONSTANTDEF> collection = new Collection<CONSTANTDEF>();
                 Collection<CONSTANTDEF> collectionResult = new Collection<CONSTANTDEF>();
-                collection = this.facService.GetConstantDefListbyEnumdefvalue(new ENUMDEFVALUE { ENUMNAME = "PortTransferState" });
+                Collection<CONSTANTDEF> collection = this.facService.GetConstantDefListbyEnumdefvalue(new ENUMDEFVALUE { ENUMNAME = "PortTransferState" });
                 for (int i = 0; i < collection.Count; i++)
                 {
                     if (collection[i].CONSTANTVALUE != txtTransState.Text)

@@ -70,14 +70,14 @@ namespace MES.Module.Views.Machine
                 userCommand.SetUserComment(userCommand.txtComment.Text);
 
                 //Parameter
-                PORT mes = new PORT();
-                mes.MACHINENAME = machineStateInfoView1.cmbMachineID.Text;
-                mes.PORTNAME = cmbPortID.Text;
-                mes.ACCESSMODE = txtAccessMode.Text;
-                mes.TRANSFERSTATE = txtTransState.Text;
-                mes.PORTSTATENAME = cmbPortState.Text;
+                PORT port = new PORT();
+                port.MACHINENAME = machineStateInfoView1.cmbMachineID.Text;
+                port.PORTNAME = cmbPortID.Text;
+                port.ACCESSMODE = txtAccessMode.Text;
+                port.TRANSFERSTATE = txtTransState.Text;
+                port.PORTSTATENAME = cmbPortState.Text;
 
-                if (macService.SetEvent("ChangePortState", mes, null))
+                if (macService.SetEvent("ChangePortState", port, null))
                 {
                     cmbPortID_RowSelected(null, null);
                     userCommand.txtComment.Text = string.Empty;
@@ -199,9 +199,9 @@ namespace MES.Module.Views.Machine
                 {
                     string objectMachineName = machineStateInfoView1.cmbMachineID.Text;
 
-                    PORT aMachine = new PORT();
-                    aMachine.MACHINENAME = objectMachineName;
-                    cmbPortID.DataSource = portService.GetPortList(aMachine);
+                    PORT aPort = new PORT();
+                    aPort.MACHINENAME = objectMachineName;
+                    cmbPortID.DataSource = portService.GetPortList(aPort);
 
                     cmbPortID.HiddenAllColumns();
 
@@ -239,9 +239,7 @@ namespace MES.Module.Views.Machine
 
                 string StateModelName = pt.PORTSTATEMODELNAME;
 
-                DataTable StateList;
-
-                StateList = portService.GetPortStateList(new STATEMODEL()
+                DataTable StateList = portService.GetPortStateList(new STATEMODEL()
                 {
                     STATEMODELNAME = StateModelName
                 });

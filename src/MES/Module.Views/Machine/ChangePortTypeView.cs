@@ -143,10 +143,10 @@ namespace MES.Module.Views.Machine
                 {
                     //get port info
                     string portName = cmbPortID.Text;
-                    PORT Port = new PORT();
-                    Port.MACHINENAME = machineName;
-                    Port.PORTNAME = portName;
-                    PORT portInfo = portService.GetPortInfo(Port);
+                    PORT port = new PORT();
+                    port.MACHINENAME = machineName;
+                    port.PORTNAME = portName;
+                    PORT portInfo = portService.GetPortInfo(port);
                     txtPortState.Text = portInfo.PORTSTATENAME;
                     txtPortType.Text = portInfo.PORTTYPE;
                     txtTransState.Text = portInfo.TRANSFERSTATE;
@@ -204,9 +204,9 @@ namespace MES.Module.Views.Machine
                 {
                     //get port list by machine name
                     string machineName = machineStateInfoView1.cmbMachineID.Text;
-                    PORT Port = new PORT();
-                    Port.MACHINENAME = machineName;
-                    cmbPortID.DataSource = portService.GetPortList(Port);
+                    PORT port = new PORT();
+                    port.MACHINENAME = machineName;
+                    cmbPortID.DataSource = portService.GetPortList(port);
 
                     cmbPortID.HiddenAllColumns();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);

@@ -187,24 +187,24 @@ namespace MES.Module.Views.Machine
                     portInfo.PORTNAME = strPortName;
 
                     //Call BizRule
-                    PORT dtResult = portService.GetPortInfo(portInfo);
+                    PORT result = portService.GetPortInfo(portInfo);
 
-                    txtPortState.Text = dtResult.PORTSTATENAME;
-                    txtPortType.Text = dtResult.PORTTYPE;
-                    txtTransState.Text = dtResult.TRANSFERSTATE;
-                    txtLotID.Text = dtResult.LOTNAME;
-                    txtLotState.Text = dtResult.LOTSTATE;
-                    txtAccessMode.Text = dtResult.ACCESSMODE;
+                    txtPortState.Text = result.PORTSTATENAME;
+                    txtPortType.Text = result.PORTTYPE;
+                    txtTransState.Text = result.TRANSFERSTATE;
+                    txtLotID.Text = result.LOTNAME;
+                    txtLotState.Text = result.LOTSTATE;
+                    txtAccessMode.Text = result.ACCESSMODE;
 
-                    txtPortUseType.Text = dtResult.PORTUSETYPE;
-                    txtLoadAccessMode.Text = dtResult.LOADACCESSMODE;
-                    txtUnloadAccessMode.Text = dtResult.UNLOADACCESSMODE;
+                    txtPortUseType.Text = result.PORTUSETYPE;
+                    txtLoadAccessMode.Text = result.LOADACCESSMODE;
+                    txtUnloadAccessMode.Text = result.UNLOADACCESSMODE;
 
-                    if (string.IsNullOrEmpty(dtResult.LOTNAME) == false)
+                    if (string.IsNullOrEmpty(result.LOTNAME) == false)
                     {
-                        LOT dsLotInfo = lotService.GetLotInfo(dtResult.LOTNAME);
-                        txtCarrierID.Text = dsLotInfo.CARRIERNAME;
-                        txtLotType.Text = dsLotInfo.PRODUCTIONTYPE;
+                        LOT lot = lotService.GetLotInfo(result.LOTNAME);
+                        txtCarrierID.Text = lot.CARRIERNAME;
+                        txtLotType.Text = lot.PRODUCTIONTYPE;
                     }
                     else
                     {
@@ -253,12 +253,12 @@ namespace MES.Module.Views.Machine
                 machineStateInfoView1.cmbBayID.BeforeDropDown += new System.ComponentModel.CancelEventHandler(portRefresh);
                 if (string.IsNullOrEmpty(machineStateInfoView1.cmbMachineID.Text) == false)
                 {
-                    string strPCellName = machineStateInfoView1.cmbMachineID.Text;
+                    string strMachineName = machineStateInfoView1.cmbMachineID.Text;
 
-                    PORT dtparam = new PORT();
-                    dtparam.MACHINENAME = strPCellName;
+                    PORT port = new PORT();
+                    port.MACHINENAME = strMachineName;
 
-                    cmbPortID.DataSource = portService.GetPortList(dtparam);
+                    cmbPortID.DataSource = portService.GetPortList(port);
                     cmbPortID.HiddenAllColumns();
                     cmbPortID.ShowColumn("PORTNAME", 0, cmbPortID.Width, true);
                 }
@@ -299,7 +299,7 @@ namespace MES.Module.Views.Machine
         {
             try
             {
-                string strStageStateModelName = this.portService.GetPortInfo(new PORT()
+                string strPortStateModelName = this.portService.GetPortInfo(new PORT()
                                                                                 {
                                                                                     MACHINENAME = machineStateInfoView1.cmbMachineID.Text,
                                                                                     PORTNAME = cmbPortID.Text
@@ -307,7 +307,7 @@ namespace MES.Module.Views.Machine
 
                 cmbPortState.DataSource = portService.GetPortStateList(new STATEMODEL()
                                                                                 {
-                                                                                    STATEMODELNAME = strStageStateModelName
+                                                                                    STATEMODELNAME = strPortStateModelName
                                                                                 });
 
                 cmbPortState.HiddenAllColumns();

@@ -1392,9 +1392,7 @@ namespace MES.Module.Views.Machine
 				if (string.IsNullOrEmpty(Common.ConnectionInfo.FactoryName))
 					return;
 
-				Collection<Common.Entities.MACHINE> machineList = new Collection<MACHINE>();
-
-				machineList = macService.GetMachineList(new MACHINE { FACTORYNAME = Common.ConnectionInfo.FactoryName });
+				Collection<MACHINE> machineList = macService.GetMachineList(new MACHINE { FACTORYNAME = Common.ConnectionInfo.FactoryName });
 				cmbMachineID.DataSource = machineList;
 				cmbMachineID.HiddenAllColumns();
 				cmbMachineID.ShowColumn("MACHINENAME", 0, cmbMachineID.Width, true);
@@ -1510,11 +1508,10 @@ namespace MES.Module.Views.Machine
 		private void cmbMaterialType_BeforeDropDown(object sender, CancelEventArgs e)
 		{
 			if (this.cmbMaterialType.Rows.Count >= 0) {
-				Common.Entities.ENUMDEFVALUE SearchEnumName = new MES.Common.Entities.ENUMDEFVALUE();
-				System.Collections.ObjectModel.Collection<MES.Common.Entities.ENUMDEFVALUE> eh0 = new System.Collections.ObjectModel.Collection<MES.Common.Entities.ENUMDEFVALUE>();
-				SearchEnumName.ENUMNAME = "CellMaterialType";
-				eh0 = facService.GetEnumDefValueList(SearchEnumName);
-				this.cmbMaterialType.DataSource = eh0;
+				ENUMDEFVALUE condition = new ENUMDEFVALUE();
+				condition.ENUMNAME = "CellMaterialType";
+				Collection<ENUMDEFVALUE> enumDefValues = facService.GetEnumDefValueList(condition);
+				this.cmbMaterialType.DataSource = enumDefValues;
 				this.cmbMaterialType.HiddenAllColumns();
 				this.cmbMaterialType.ShowColumn("ENUMVALUE", 0, this.cmbMaterialType.Width, true);
 			}
