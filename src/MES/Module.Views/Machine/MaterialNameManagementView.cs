@@ -215,21 +215,21 @@ namespace MES.Module.Views.Machine
 			this.uLabelContainer1.Controls.Add(this.uLabel3);
 			this.uLabelContainer1.Controls.Add(this.cmbMaterialType);
 			this.uLabelContainer1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.uLabelContainer1.LineColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(139), System.Convert.ToInt32(152), System.Convert.ToInt32(171));
+			this.uLabelContainer1.LineColor = System.Drawing.Color.FromArgb(139, 152, 171);
 			this.uLabelContainer1.LineGradientColor = default(System.Drawing.Color);
 			this.uLabelContainer1.LineWidth = 1;
 			this.uLabelContainer1.Location = new System.Drawing.Point(0, 228);
 			this.uLabelContainer1.Margin = new System.Windows.Forms.Padding(0);
 			this.uLabelContainer1.Name = "uLabelContainer1";
 			this.uLabelContainer1.Opacity = 0;
-			this.uLabelContainer1.PanelBackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(255), System.Convert.ToInt32(255), System.Convert.ToInt32(255));
+			this.uLabelContainer1.PanelBackColor = System.Drawing.Color.FromArgb(255, 255, 255);
 			this.uLabelContainer1.Size = new System.Drawing.Size(598, 56);
 			this.uLabelContainer1.TabIndex = 1;
 			//
 			//uLabel2
 			//
 			appearance1.BackColor = System.Drawing.Color.Transparent;
-			appearance1.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance1.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance1.Image = ((System.Drawing.Image)(resources.GetObject("appearance1.Image")));
 			appearance1.TextHAlignAsString = "Left";
 			this.uLabel2.Appearance = appearance1;
@@ -237,7 +237,7 @@ namespace MES.Module.Views.Machine
 			this.uLabel2.BulletImage = ((System.Drawing.Image)(resources.GetObject("uLabel2.BulletImage")));
 			this.uLabel2.CustomImage = ULabel.ImageType.status_required;
 			this.uLabel2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.uLabel2.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.uLabel2.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.uLabel2.ImageSize = new System.Drawing.Size(15, 11);
 			this.uLabel2.Location = new System.Drawing.Point(319, 20);
 			this.uLabel2.Name = "uLabel2";
@@ -267,7 +267,7 @@ namespace MES.Module.Views.Machine
 			//uLabel3
 			//
 			appearance3.BackColor = System.Drawing.Color.Transparent;
-			appearance3.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance3.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance3.Image = ((System.Drawing.Image)(resources.GetObject("appearance3.Image")));
 			appearance3.TextHAlignAsString = "Left";
 			this.uLabel3.Appearance = appearance3;
@@ -275,7 +275,7 @@ namespace MES.Module.Views.Machine
 			this.uLabel3.BulletImage = ((System.Drawing.Image)(resources.GetObject("uLabel3.BulletImage")));
 			this.uLabel3.CustomImage = ULabel.ImageType.status_required;
 			this.uLabel3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.uLabel3.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.uLabel3.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.uLabel3.ImageSize = new System.Drawing.Size(15, 11);
 			this.uLabel3.Location = new System.Drawing.Point(10, 20);
 			this.uLabel3.Name = "uLabel3";
@@ -383,26 +383,26 @@ namespace MES.Module.Views.Machine
 			this.uLabelContainer2.Controls.Add(this.lblCleanTime);
 			this.uLabelContainer2.Controls.Add(this.uLabel1);
 			this.uLabelContainer2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.uLabelContainer2.LineColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(199), System.Convert.ToInt32(215), System.Convert.ToInt32(241));
+			this.uLabelContainer2.LineColor = System.Drawing.Color.FromArgb(199, 215, 241);
 			this.uLabelContainer2.LineGradientColor = default(System.Drawing.Color);
 			this.uLabelContainer2.LineWidth = 1;
 			this.uLabelContainer2.Location = new System.Drawing.Point(0, -6);
 			this.uLabelContainer2.Margin = new System.Windows.Forms.Padding(0);
 			this.uLabelContainer2.Name = "uLabelContainer2";
 			this.uLabelContainer2.Opacity = 0;
-			this.uLabelContainer2.PanelBackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(248), System.Convert.ToInt32(252), System.Convert.ToInt32(255));
+			this.uLabelContainer2.PanelBackColor = System.Drawing.Color.FromArgb(248, 252, 255);
 			this.uLabelContainer2.Size = new System.Drawing.Size(598, 234);
 			this.uLabelContainer2.TabIndex = 528;
 			//
 			//txtMaterialName
 			//
-			appearance16.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance16.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance16.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance16.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance16.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance16.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance16.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance16.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance16.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance16.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtMaterialName.Appearance = appearance16;
-			this.txtMaterialName.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtMaterialName.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtMaterialName.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtMaterialName.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtMaterialName.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -420,7 +420,7 @@ namespace MES.Module.Views.Machine
 			//uLabel4
 			//
 			appearance17.BackColor = System.Drawing.Color.Transparent;
-			appearance17.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance17.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance17.Image = ((System.Drawing.Image)(resources.GetObject("appearance17.Image")));
 			appearance17.TextHAlignAsString = "Left";
 			this.uLabel4.Appearance = appearance17;
@@ -428,7 +428,7 @@ namespace MES.Module.Views.Machine
 			this.uLabel4.BulletImage = ((System.Drawing.Image)(resources.GetObject("uLabel4.BulletImage")));
 			this.uLabel4.CustomImage = ULabel.ImageType.status_fix;
 			this.uLabel4.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.uLabel4.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.uLabel4.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.uLabel4.ImageSize = new System.Drawing.Size(15, 11);
 			this.uLabel4.Location = new System.Drawing.Point(325, 147);
 			this.uLabel4.Name = "uLabel4";
@@ -509,7 +509,7 @@ namespace MES.Module.Views.Machine
 			//uLabel5
 			//
 			appearance30.BackColor = System.Drawing.Color.Transparent;
-			appearance30.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance30.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance30.Image = ((System.Drawing.Image)(resources.GetObject("appearance30.Image")));
 			appearance30.TextHAlignAsString = "Left";
 			this.uLabel5.Appearance = appearance30;
@@ -517,7 +517,7 @@ namespace MES.Module.Views.Machine
 			this.uLabel5.BulletImage = ((System.Drawing.Image)(resources.GetObject("uLabel5.BulletImage")));
 			this.uLabel5.CustomImage = ULabel.ImageType.status_required;
 			this.uLabel5.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.uLabel5.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.uLabel5.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.uLabel5.ImageSize = new System.Drawing.Size(15, 11);
 			this.uLabel5.Location = new System.Drawing.Point(16, 37);
 			this.uLabel5.Name = "uLabel5";
@@ -828,7 +828,7 @@ namespace MES.Module.Views.Machine
 			//lblLotType
 			//
 			appearance32.BackColor = System.Drawing.Color.Transparent;
-			appearance32.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance32.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance32.Image = ((System.Drawing.Image)(resources.GetObject("appearance32.Image")));
 			appearance32.TextHAlignAsString = "Left";
 			this.lblLotType.Appearance = appearance32;
@@ -836,7 +836,7 @@ namespace MES.Module.Views.Machine
 			this.lblLotType.BulletImage = ((System.Drawing.Image)(resources.GetObject("lblLotType.BulletImage")));
 			this.lblLotType.CustomImage = ULabel.ImageType.status_fix;
 			this.lblLotType.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.lblLotType.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.lblLotType.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.lblLotType.ImageSize = new System.Drawing.Size(15, 11);
 			this.lblLotType.Location = new System.Drawing.Point(16, 93);
 			this.lblLotType.Name = "lblLotType";
@@ -847,13 +847,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtHoldState
 			//
-			appearance33.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance33.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance33.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance33.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance33.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance33.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance33.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance33.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance33.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance33.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtHoldState.Appearance = appearance33;
-			this.txtHoldState.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtHoldState.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtHoldState.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtHoldState.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtHoldState.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -870,13 +870,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtOPMode
 			//
-			appearance34.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance34.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance34.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance34.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance34.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance34.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance34.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance34.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance34.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance34.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtOPMode.Appearance = appearance34;
-			this.txtOPMode.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtOPMode.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtOPMode.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtOPMode.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtOPMode.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -894,7 +894,7 @@ namespace MES.Module.Views.Machine
 			//lblLotID
 			//
 			appearance35.BackColor = System.Drawing.Color.Transparent;
-			appearance35.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance35.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance35.Image = ((System.Drawing.Image)(resources.GetObject("appearance35.Image")));
 			appearance35.TextHAlignAsString = "Left";
 			this.lblLotID.Appearance = appearance35;
@@ -902,7 +902,7 @@ namespace MES.Module.Views.Machine
 			this.lblLotID.BulletImage = ((System.Drawing.Image)(resources.GetObject("lblLotID.BulletImage")));
 			this.lblLotID.CustomImage = ULabel.ImageType.status_required;
 			this.lblLotID.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.lblLotID.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.lblLotID.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.lblLotID.ImageSize = new System.Drawing.Size(15, 11);
 			this.lblLotID.Location = new System.Drawing.Point(16, 65);
 			this.lblLotID.Name = "lblLotID";
@@ -913,13 +913,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtRecipe
 			//
-			appearance36.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance36.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance36.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance36.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance36.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance36.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance36.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance36.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance36.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance36.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtRecipe.Appearance = appearance36;
-			this.txtRecipe.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtRecipe.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtRecipe.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtRecipe.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtRecipe.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -937,13 +937,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtMachineDesc
 			//
-			appearance37.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance37.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance37.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance37.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance37.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance37.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance37.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance37.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance37.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance37.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtMachineDesc.Appearance = appearance37;
-			this.txtMachineDesc.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtMachineDesc.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtMachineDesc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtMachineDesc.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtMachineDesc.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -961,7 +961,7 @@ namespace MES.Module.Views.Machine
 			//lblQyt
 			//
 			appearance38.BackColor = System.Drawing.Color.Transparent;
-			appearance38.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance38.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance38.Image = ((System.Drawing.Image)(resources.GetObject("appearance38.Image")));
 			appearance38.TextHAlignAsString = "Left";
 			this.lblQyt.Appearance = appearance38;
@@ -969,7 +969,7 @@ namespace MES.Module.Views.Machine
 			this.lblQyt.BulletImage = ((System.Drawing.Image)(resources.GetObject("lblQyt.BulletImage")));
 			this.lblQyt.CustomImage = ULabel.ImageType.status_fix;
 			this.lblQyt.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.lblQyt.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.lblQyt.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.lblQyt.ImageSize = new System.Drawing.Size(15, 11);
 			this.lblQyt.Location = new System.Drawing.Point(325, 35);
 			this.lblQyt.Name = "lblQyt";
@@ -981,13 +981,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtLastEvent
 			//
-			appearance39.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance39.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance39.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance39.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance39.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance39.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance39.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance39.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance39.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance39.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtLastEvent.Appearance = appearance39;
-			this.txtLastEvent.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtLastEvent.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtLastEvent.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtLastEvent.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtLastEvent.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -1004,13 +1004,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtLastEventDesc
 			//
-			appearance40.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance40.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance40.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance40.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance40.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance40.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance40.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance40.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance40.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance40.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtLastEventDesc.Appearance = appearance40;
-			this.txtLastEventDesc.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtLastEventDesc.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtLastEventDesc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtLastEventDesc.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtLastEventDesc.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -1027,13 +1027,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtMachineState
 			//
-			appearance41.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance41.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance41.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance41.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance41.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance41.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance41.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance41.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance41.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance41.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtMachineState.Appearance = appearance41;
-			this.txtMachineState.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtMachineState.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtMachineState.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtMachineState.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtMachineState.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -1050,13 +1050,13 @@ namespace MES.Module.Views.Machine
 			//
 			//txtIFMode
 			//
-			appearance42.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance42.BackColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(202), System.Convert.ToInt32(209), System.Convert.ToInt32(217));
-			appearance42.BorderColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(130), System.Convert.ToInt32(130), System.Convert.ToInt32(130));
-			appearance42.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
-			appearance42.ForeColorDisabled = System.Drawing.Color.FromArgb(System.Convert.ToInt32(78), System.Convert.ToInt32(78), System.Convert.ToInt32(78));
+			appearance42.BackColor = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance42.BackColorDisabled = System.Drawing.Color.FromArgb(202, 209, 217);
+			appearance42.BorderColor = System.Drawing.Color.FromArgb(130, 130, 130);
+			appearance42.ForeColor = System.Drawing.Color.FromArgb(78, 78, 78);
+			appearance42.ForeColorDisabled = System.Drawing.Color.FromArgb(78, 78, 78);
 			this.txtIFMode.Appearance = appearance42;
-			this.txtIFMode.BackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(230), System.Convert.ToInt32(234), System.Convert.ToInt32(240));
+			this.txtIFMode.BackColor = System.Drawing.Color.FromArgb(230, 234, 240);
 			this.txtIFMode.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
 			this.txtIFMode.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtIFMode.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -1074,7 +1074,7 @@ namespace MES.Module.Views.Machine
 			//lblLocation
 			//
 			appearance43.BackColor = System.Drawing.Color.Transparent;
-			appearance43.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance43.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance43.Image = ((System.Drawing.Image)(resources.GetObject("appearance43.Image")));
 			appearance43.TextHAlignAsString = "Left";
 			this.lblLocation.Appearance = appearance43;
@@ -1082,7 +1082,7 @@ namespace MES.Module.Views.Machine
 			this.lblLocation.BulletImage = ((System.Drawing.Image)(resources.GetObject("lblLocation.BulletImage")));
 			this.lblLocation.CustomImage = ULabel.ImageType.status_fix;
 			this.lblLocation.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.lblLocation.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.lblLocation.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.lblLocation.ImageSize = new System.Drawing.Size(15, 11);
 			this.lblLocation.Location = new System.Drawing.Point(16, 147);
 			this.lblLocation.Name = "lblLocation";
@@ -1094,7 +1094,7 @@ namespace MES.Module.Views.Machine
 			//lblMoveState
 			//
 			appearance44.BackColor = System.Drawing.Color.Transparent;
-			appearance44.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance44.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance44.Image = ((System.Drawing.Image)(resources.GetObject("appearance44.Image")));
 			appearance44.TextHAlignAsString = "Left";
 			this.lblMoveState.Appearance = appearance44;
@@ -1102,7 +1102,7 @@ namespace MES.Module.Views.Machine
 			this.lblMoveState.BulletImage = ((System.Drawing.Image)(resources.GetObject("lblMoveState.BulletImage")));
 			this.lblMoveState.CustomImage = ULabel.ImageType.status_fix;
 			this.lblMoveState.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.lblMoveState.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.lblMoveState.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.lblMoveState.ImageSize = new System.Drawing.Size(15, 11);
 			this.lblMoveState.Location = new System.Drawing.Point(16, 120);
 			this.lblMoveState.Name = "lblMoveState";
@@ -1114,7 +1114,7 @@ namespace MES.Module.Views.Machine
 			//lblCSTSize
 			//
 			appearance45.BackColor = System.Drawing.Color.Transparent;
-			appearance45.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance45.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance45.Image = ((System.Drawing.Image)(resources.GetObject("appearance45.Image")));
 			appearance45.TextHAlignAsString = "Left";
 			this.lblCSTSize.Appearance = appearance45;
@@ -1122,7 +1122,7 @@ namespace MES.Module.Views.Machine
 			this.lblCSTSize.BulletImage = ((System.Drawing.Image)(resources.GetObject("lblCSTSize.BulletImage")));
 			this.lblCSTSize.CustomImage = ULabel.ImageType.status_fix;
 			this.lblCSTSize.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.lblCSTSize.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.lblCSTSize.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.lblCSTSize.ImageSize = new System.Drawing.Size(15, 11);
 			this.lblCSTSize.Location = new System.Drawing.Point(325, 93);
 			this.lblCSTSize.Name = "lblCSTSize";
@@ -1134,7 +1134,7 @@ namespace MES.Module.Views.Machine
 			//lblCleanTime
 			//
 			appearance46.BackColor = System.Drawing.Color.Transparent;
-			appearance46.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			appearance46.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			appearance46.Image = ((System.Drawing.Image)(resources.GetObject("appearance46.Image")));
 			appearance46.TextHAlignAsString = "Left";
 			this.lblCleanTime.Appearance = appearance46;
@@ -1142,7 +1142,7 @@ namespace MES.Module.Views.Machine
 			this.lblCleanTime.BulletImage = ((System.Drawing.Image)(resources.GetObject("lblCleanTime.BulletImage")));
 			this.lblCleanTime.CustomImage = ULabel.ImageType.status_fix;
 			this.lblCleanTime.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.lblCleanTime.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(51), System.Convert.ToInt32(51), System.Convert.ToInt32(51));
+			this.lblCleanTime.FontColor = System.Drawing.Color.FromArgb(51, 51, 51);
 			this.lblCleanTime.ImageSize = new System.Drawing.Size(15, 11);
 			this.lblCleanTime.Location = new System.Drawing.Point(16, 174);
 			this.lblCleanTime.Name = "lblCleanTime";
@@ -1153,7 +1153,7 @@ namespace MES.Module.Views.Machine
 			//
 			//uLabel1
 			//
-			appearance47.ForeColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(2), System.Convert.ToInt32(51), System.Convert.ToInt32(154));
+			appearance47.ForeColor = System.Drawing.Color.FromArgb(2, 51, 154);
 			appearance47.Image = ((System.Drawing.Image)(resources.GetObject("appearance47.Image")));
 			appearance47.TextHAlignAsString = "Left";
 			this.uLabel1.Appearance = appearance47;
@@ -1161,7 +1161,7 @@ namespace MES.Module.Views.Machine
 			this.uLabel1.BulletImage = ((System.Drawing.Image)(resources.GetObject("uLabel1.BulletImage")));
 			this.uLabel1.CustomImage = ULabel.ImageType.basic;
 			this.uLabel1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-			this.uLabel1.FontColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(2), System.Convert.ToInt32(51), System.Convert.ToInt32(154));
+			this.uLabel1.FontColor = System.Drawing.Color.FromArgb(2, 51, 154);
 			this.uLabel1.ImageSize = new System.Drawing.Size(15, 13);
 			this.uLabel1.Location = new System.Drawing.Point(10, 12);
 			this.uLabel1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -1184,14 +1184,14 @@ namespace MES.Module.Views.Machine
 			this.uLabelContainer3.Controls.Add(this.btnOK);
 			this.uLabelContainer3.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.uLabelContainer3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.uLabelContainer3.LineColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(186), System.Convert.ToInt32(187), System.Convert.ToInt32(189));
+			this.uLabelContainer3.LineColor = System.Drawing.Color.FromArgb(186, 187, 189);
 			this.uLabelContainer3.LineGradientColor = default(System.Drawing.Color);
 			this.uLabelContainer3.LineWidth = 1;
 			this.uLabelContainer3.Location = new System.Drawing.Point(0, 284);
 			this.uLabelContainer3.Margin = new System.Windows.Forms.Padding(0);
 			this.uLabelContainer3.Name = "uLabelContainer3";
 			this.uLabelContainer3.Opacity = 0;
-			this.uLabelContainer3.PanelBackColor = System.Drawing.Color.FromArgb(System.Convert.ToInt32(248), System.Convert.ToInt32(249), System.Convert.ToInt32(251));
+			this.uLabelContainer3.PanelBackColor = System.Drawing.Color.FromArgb(248, 249, 251);
 			this.uLabelContainer3.Size = new System.Drawing.Size(598, 49);
 			this.uLabelContainer3.TabIndex = 529;
 			//
